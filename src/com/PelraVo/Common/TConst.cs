@@ -514,5 +514,13 @@ namespace com.PelraVo.Common
         /// same HH:mm:ss form as DayBeginTime so the two strings pair up.
         /// </summary>
         static public readonly string DayEndTime = @"23:59:59";
+        /// <summary>
+        /// 无分页时的占位文字
+        /// </summary>
+        static public readonly string ConstString5 = "";
+        /// <summary>
+        /// 行号格式
+        /// </summary>
+        static public readonly string ConstString6 = "";
     }
 }

@@ -209,8 +209,8 @@ namespace com.YW.BLL
                         gotherkou = decimal.Parse(dt.Rows[0][12].ToString()),
                         gzongshiji = decimal.Parse(dt.Rows[0][13].ToString()),
                         gmemo = dt.Rows[0][14].ToString(),
-                        ProjectCode = dt.Rows[0][19].ToString(),
-                        gdays = decimal.Parse(dt.Rows[0][20].ToString()),
+                        ProjectCode = dt.Rows[0][16].ToString(),
+                        gdays = decimal.Parse(dt.Rows[0][17].ToString()),
                     };
                 }
                 return null;
@@ -239,7 +239,7 @@ namespace com.YW.BLL
                 {
                     return new TGongZi
                     {
-                        id = dt.Rows[0][21].ToString(),
+                        id = dt.Rows[0][15].ToString(),
                         gMonth = dt.Rows[0][0].ToString(),
                         gMemberID = dt.Rows[0][1].ToString(),
                         MemberName = dt.Rows[0][2].ToString(),
@@ -256,8 +256,8 @@ namespace com.YW.BLL
                         gotherkou = decimal.Parse(dt.Rows[0][12].ToString()),
                         gzongshiji = decimal.Parse(dt.Rows[0][13].ToString()),
                         gmemo = dt.Rows[0][14].ToString(),
-                        ProjectCode = dt.Rows[0][19].ToString(),
-                        gdays = decimal.Parse(dt.Rows[0][20].ToString()),
+                        ProjectCode = dt.Rows[0][16].ToString(),
+                        gdays = decimal.Parse(dt.Rows[0][17].ToString()),
                     };
                 }
                 // Null means the member has no non-deleted slip in that month.

@@ -2,11 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using com.PelraVo.Common.Controls;
 using com.PelraVo.Common;
 using System.Collections.Generic;
 using com.YW.Models;
-using com.YW.Lib;
 using com.YW.Properties;
 
 namespace com.YW.Forms

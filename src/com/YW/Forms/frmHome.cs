@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using com.PelraVo;
 using YWControl;
-using YWControl.BaseClass;
 using com.YW.Models;
 using com.YW.Controllers;
 using com.PelraVo.Common;

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Text;
 using com.PelraVo;
 using com.PelraVo.Common;
+using com.YW.BLL;
+using System.Collections.Generic;
 namespace com.YW.Models
 {
 	/// <summary>
@@ -384,6 +386,31 @@ namespace com.YW.Models
 				throw ex;
 			}
 		}
+		/// <summary>
+		/// 取得这些ID的工资条,都不存在时为null
+		/// </summary>
+		public static List<TGongZi> GetGongZi(string[] ids)
+		{
+			List<TGongZi> list = new List<TGongZi>();
+			foreach (string id in ids)
+			{
+				TGongZi model = TGongZiBLL.GetGongziById(id);
+				if (model != null)
+				{
+					list.Add(model);
+				}
+			}
+			return list.Count > 0 ? list : null;
+		}
+
+		/// <summary>
+		/// 取得该日期所在月份该项目的工资条,没有时为null
+		/// </summary>
+		public static List<TGongZi> GetGongZi(string date, string projectCode)
+		{
+			return TGongZiBLL.GetMonthGongziList(DateTime.Parse(date).ToString("yyyyMM"), projectCode);
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static int DeleteByMonth(string Month, string ProjectCode)
 		{
