@@ -348,7 +348,7 @@ namespace com.YW.Forms
                 cf.GridHeaderFColor = txtGridHeadFColor.Text;
                 cf.isBorderNone = chkIsBorderNone.Checked; 
                 cf.InputBgColor = txtInBGColor.Text;
-                cf.DarkMode = chkIsBorderNone.Checked;
+                cf.DarkMode = chkDarkMode.Checked;
                 if (cbDName.Checked == true)
                 {
                     cf.isDisplayName = "1";
