@@ -1053,8 +1053,8 @@ namespace com.YW.Forms
                         string[] strids = new string[dgddata.SelectedRows.Count];
                         for (int i = 0; i < dgddata.SelectedRows.Count; i++)
                         {
-                            // Each selected row's ID is taken from column index 20.
-                            strids[i] = dgddata.SelectedRows[i].Cells[20].Value.ToString();
+                            // Each selected row's ID is taken from the last column, as modify and delete read it.
+                            strids[i] = TFormUtil.GetDGVRowLastColumnValue(i, dgddata, dgddata.SelectedRows);
                         }
 
                         // The batch edit dialog receives all the selected IDs at once.
@@ -1396,7 +1396,7 @@ namespace com.YW.Forms
             // be a date that DateTime.Parse accepts, or it throws.
             if (result != "")
             {
-                s_CopyMonth = DateTime.Parse(result).ToString("yyyy-MM");
+                s_CopyMonth = DateTime.Parse(result).ToString("yyyyMM");
             }
         }
 
