@@ -1,0 +1,480 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using com.PelraVo.Common;
+using com.YW.DALServers;
+using com.YW.Forms;
+using com.YW.Models;
+using Xunit;
+
+namespace GongZi.Tests
+{
+    public class WageTests : IDisposable
+    {
+        private static readonly TUser User = new TUser { username = "admin" };
+
+        public WageTests()
+        {
+            TestDb.Fresh();
+        }
+
+        public void Dispose()
+        {
+            TConfigFile.Instance.ManagePageSize = TConst.ManagePageSize;
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                f.Close();
+            }
+        }
+
+        /// <summary>
+        /// A slip with 21 days, gross zong, social insurance 100 and net zong - 100.
+        /// </summary>
+        private static void Slip(string project, string member, string month, decimal zong)
+        {
+            new TGongZi
+            {
+                gMonth = month, gMemberID = member, gdays = 21, gZong = zong, gshebao = 100, gzongshiji = zong - 100,
+                gmemo = "m", ProjectCode = project, UpdateUser = "admin", UpdateDate = "2030-01-01 00:00:00"
+            }.Add();
+        }
+
+        private static T Open<T>(string project, Action<T> before = null) where T : Form, new()
+        {
+            T f = new T();
+            Ui.Call(f, "SetUserInfo", User);
+            Ui.Call(f, "SetProjectInfo", new TProject { ProjectCode = project, ProjectName = "账套" + project });
+            before?.Invoke(f);
+            f.Show();
+            return f;
+        }
+
+        private static frmGongZiAdd AddForm(string project, string member, int year, int month)
+        {
+            frmGongZiAdd d = Open<frmGongZiAdd>(project, a => a.setInfo(null));
+            Ui.Get<TextBox>(d, "lblUserIDs").Text = member;
+            Ui.Get<DateTimePicker>(d, "dpkMonth").Value = new DateTime(year, month, 1);
+            return d;
+        }
+
+        private static void Click(object f, string handler)
+        {
+            Ui.Call(f, handler, null, EventArgs.Empty);
+        }
+
+        private static Action<Form> Do(Action<Form> a)
+        {
+            return a;
+        }
+
+        private static DataGridView Grid(Form f, string name = "dgddata")
+        {
+            return Ui.Get<DataGridView>(f, name);
+        }
+
+        private static NumericUpDown Nud(Form f, string name)
+        {
+            return Ui.Get<NumericUpDown>(f, name);
+        }
+
+        private static string Pages(Form f)
+        {
+            return Ui.Get<ToolStripTextBox>(f, "txtNowPage").Text + "/" + Ui.Get<ToolStripTextBox>(f, "txtPages").Text;
+        }
+
+        private static void GoPage(Form f, string page)
+        {
+            Ui.Get<ToolStripTextBox>(f, "txtGoPage").Text = page;
+            Click(f, "toolStripTextBox1_DoubleClick");
+        }
+
+        private static void Select(Form f, params int[] rows)
+        {
+            Grid(f).ClearSelection();
+            foreach (int r in rows)
+            {
+                Grid(f).Rows[r].Selected = true;
+            }
+        }
+
+        private static void Months(Form f, DateTime start, DateTime end)
+        {
+            Ui.Get<DateTimePicker>(f, "dtpdateStart").Value = start;
+            Ui.Get<DateTimePicker>(f, "dtpdateEnd").Value = end;
+        }
+
+        /// <summary>
+        /// Answers frmMember's picker by choosing the member's row.
+        /// </summary>
+        private static Action<Form> Pick(string member)
+        {
+            return m =>
+            {
+                Grid(m).CurrentCell = Grid(m).Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == member).Cells[0];
+                Click(m, "btnChoose_Click");
+            };
+        }
+
+        private static TGongZi Find(string month, string member)
+        {
+            return TbGongZi.LoadSingle(month, member);
+        }
+
+        private static int Count(string project)
+        {
+            return TGongZiServer.CountGongZi(TSearchDataType.Refresh, "", "", "", project);
+        }
+
+        private static DataTable Table(Form f, string grid = "dgddata")
+        {
+            return (DataTable)Grid(f, grid).DataSource;
+        }
+
+        private static void WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 250 && !done(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void PageListsTheProjectsSlipsByConfiguredPageSizeAndMovesBetweenPages()
+        {
+            TConfigFile.Instance.ManagePageSize = 2;
+            for (int i = 1; i <= 5; i++)
+            {
+                Slip("W1", "P1", "20310" + i, i);
+            }
+            Slip("W1X", "P1", "203101", 9);
+            frmGongZi f = Open<frmGongZi>("W1");
+            Assert.Equal("1/3", Pages(f));
+            Assert.Equal(2, Grid(f).Rows.Count);
+            Assert.Equal("共 5 条记录", Ui.Get<ToolStripLabel>(f, "lblcountinfo").Text);
+            Click(f, "btnNext_Click");
+            Assert.Equal("2/3", Pages(f));
+            Click(f, "btnLastPage_Click");
+            Assert.Equal("3/3", Pages(f));
+            Assert.Equal(1, Grid(f).Rows.Count);
+            Click(f, "btnPrevious_Click");
+            Assert.Equal("2/3", Pages(f));
+            Click(f, "btnFirstPage_Click");
+            Assert.Equal("1/3", Pages(f));
+            GoPage(f, "3");
+            Assert.Equal("3/3", Pages(f));
+        }
+
+        [Fact]
+        public void QueryFiltersByNameAndMonthsAndRefreshOrF5ListsAllAgain()
+        {
+            TestDb.Member("Q1", "赵一", null);
+            TestDb.Member("Q2", "钱二", null);
+            Slip("W2", "Q1", "203101", 1);
+            Slip("W2", "Q2", "203102", 2);
+            Slip("W2", "Q1", "203105", 3);
+            frmGongZi f = Open<frmGongZi>("W2");
+            Months(f, new DateTime(2031, 1, 20), new DateTime(2031, 2, 3));
+            Click(f, "btnQuery_Click");
+            Assert.Equal(2, Grid(f).Rows.Count);
+            Ui.Get<TextBox>(f, "txtName").Text = "赵";
+            Click(f, "btnQuery_Click");
+            Assert.Equal("赵一", Assert.Single(Table(f).Rows.Cast<DataRow>())[2]);
+            Click(f, "btnFresh_Click");
+            Assert.Equal(3, Grid(f).Rows.Count);
+            Click(f, "btnQuery_Click");
+            Ui.Call(f, "frmProjectInfo_KeyDown", Grid(f), new KeyEventArgs(Keys.F5));
+            Assert.Equal(3, Grid(f).Rows.Count);
+        }
+
+        [Fact]
+        public void AddPicksMembersNetPayFollowsAndSavesAndContinuesOrCloses()
+        {
+            TestDb.Member("A1", "孙三", null);
+            TestDb.Member("A2", "李四", null);
+            frmGongZi f = Open<frmGongZi>("W3");
+            decimal net = 0;
+            string cleared = null;
+            Ui.Answer(Do(d =>
+            {
+                Ui.Get<DateTimePicker>(d, "dpkMonth").Value = new DateTime(2031, 3, 1);
+                Ui.Answer(Pick("A1"));
+                Click(d, "btnAddMember_Click");
+                Nud(d, "nudZong").Value = 5000;
+                Nud(d, "nudShebao").Value = 400;
+                net = Nud(d, "nudShijifa").Value;
+                Click(d, "btnInsertOne_Click");
+                cleared = Ui.Get<TextBox>(d, "lblUserIDs").Text + Nud(d, "nudShijifa").Value;
+                Ui.Answer(Pick("A2"));
+                Click(d, "btnAddMember_Click");
+                Nud(d, "nudZong").Value = 3000;
+                Click(d, "btnSaveClose_Click");
+            }));
+            Click(f, "btnAdd_Click");
+            Assert.Equal(4600m, net);
+            Assert.Equal("0", cleared);
+            Assert.Equal(2, Grid(f).Rows.Count);
+            Assert.Equal(4600m, Find("203103", "A1").gzongshiji);
+            Assert.Equal("W3", Find("203103", "A2").ProjectCode);
+            Assert.Equal("孙三", Find("203103", "A1").MemberName);
+        }
+
+        [Fact]
+        public void ModifyByButtonOrDoubleClickKeepsMonthAndMember()
+        {
+            Slip("W4", "E1", "203104", 1000);
+            frmGongZi f = Open<frmGongZi>("W4");
+            bool locked = false;
+            Ui.Answer(Do(d =>
+            {
+                locked = !Ui.Get<DateTimePicker>(d, "dpkMonth").Enabled && !Ui.Get<Button>(d, "btnAddMember").Enabled
+                    && Ui.Get<TextBox>(d, "lblUserIDs").Text == "E1";
+                Nud(d, "nudZong").Value = 2000;
+                Click(d, "btnSaveClose_Click");
+            }));
+            Click(f, "btnModify_Click");
+            Ui.Answer(Do(d =>
+            {
+                Nud(d, "nudJiangjin").Value = 50;
+                Click(d, "btnInsertOne_Click");
+            }));
+            Ui.Call(f, "dgddata_MouseDoubleClick", Grid(f), new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            TGongZi g = Find("203104", "E1");
+            Assert.True(locked);
+            Assert.Equal(1, Count("W4"));
+            Assert.Equal(2000m, g.gZong);
+            Assert.Equal(1950m, g.gzongshiji);
+        }
+
+        [Fact]
+        public void DeleteRemovesTheSelectedRows()
+        {
+            Slip("W5", "D1", "203105", 1);
+            Slip("W5", "D2", "203105", 2);
+            Slip("W5", "D3", "203105", 3);
+            frmGongZi f = Open<frmGongZi>("W5");
+            Select(f, 0, 2);
+            Ui.Answer(DialogResult.Yes);
+            Click(f, "btnDelete_Click");
+            Assert.Equal("D2", Assert.Single(Table(f).Rows.Cast<DataRow>())[1]);
+            Assert.Equal(1, Count("W5"));
+        }
+
+        [Fact]
+        public void BatchEditSetsOneFieldForTheSelectedSlipsOrAMonthAndRecomputesNetPay()
+        {
+            Slip("W7", "B1", "203107", 1000);
+            Slip("W7", "B2", "203107", 1000);
+            Slip("W7", "B3", "203108", 1000);
+            frmGongZi f = Open<frmGongZi>("W7");
+            Select(f, 0);
+            Ui.Answer(Do(d =>
+            {
+                Ui.Get<ComboBox>(d, "cbType").SelectedIndex = 2;
+                Nud(d, "nudCount").Value = 500;
+                Ui.Answer(DialogResult.Yes);
+                Click(d, "BtnSaveClick");
+            }));
+            Click(f, "btnBatchEdit_Click");
+            Ui.Answer(Do(d =>
+            {
+                Ui.Get<RadioButton>(d, "rbtnDate").Checked = true;
+                Ui.Get<DateTimePicker>(d, "dtpDate").Value = new DateTime(2031, 7, 9);
+                Ui.Get<ComboBox>(d, "cbType").SelectedIndex = 5;
+                Nud(d, "nudCount").Value = 300;
+                Ui.Answer(DialogResult.Yes);
+                Click(d, "BtnSaveClick");
+            }));
+            Click(f, "btnBatchEdit_Click");
+            Assert.Equal(1200m, Find("203107", "B1").gzongshiji);
+            Assert.Equal(700m, Find("203107", "B2").gzongshiji);
+            Assert.Equal(900m, Find("203108", "B3").gzongshiji);
+        }
+
+        [Fact]
+        public void CopyLastMonthIntoAMonthReplacesItsSlipsOnlyAfterYes()
+        {
+            Slip("W8", "C1", "203110", 1000);
+            Slip("W8", "C2", "203110", 2000);
+            Slip("W8", "C1", "203111", 5);
+            frmGongZi f = Open<frmGongZi>("W8");
+            foreach (DialogResult replace in new[] { DialogResult.No, DialogResult.Yes })
+            {
+                Ui.Answer(DialogResult.Yes, Do(d =>
+                {
+                    Ui.Get<DateTimePicker>(d, "dtpMonth").Value = new DateTime(2031, 11, 30);
+                    Ui.Answer(replace);
+                    Click(d, "btnOK_Click");
+                    d.Close();
+                }));
+                Click(f, "sToolStripMenuItem_Click");
+                Assert.Equal(replace == DialogResult.Yes ? 4 : 3, Grid(f).Rows.Count);
+            }
+            TGongZi c2 = Find("203111", "C2");
+            Assert.Equal(1900m, c2.gzongshiji);
+            Assert.Equal("", c2.gmemo);
+            Assert.Equal(1000m, Find("203111", "C1").gZong);
+        }
+
+        [Fact]
+        public void CopySelectedSlipsIntoAPickedMonthStoresItAsYyyyMM()
+        {
+            Slip("W9", "F1", "203109", 1000);
+            Slip("W9", "F2", "203109", 2000);
+            frmGongZi f = Open<frmGongZi>("W9");
+            Select(f, 1);
+            Ui.Answer(Do(d =>
+            {
+                Ui.Get<DateTimePicker>(d, "dtpMonth").Value = new DateTime(2032, 2, 29);
+                Click(d, "btnOK_Click");
+            }), DialogResult.Yes);
+            Click(f, "mnuCopyMonth_Click");
+            TGongZi copy = Assert.Single(TGongZi.GetGongZi("2032-02-01", "W9"));
+            Assert.Equal("203202", copy.gMonth);
+            Assert.Equal("F2", copy.gMemberID);
+            Assert.Equal(1900m, copy.gzongshiji);
+            Assert.Equal("", copy.gmemo);
+        }
+
+        [Fact]
+        public void ReportsShowNetPayWithTotalEachSlipAndEachMonthSummed()
+        {
+            TestDb.Member("R1", "周一", null);
+            TestDb.Member("R2", "吴二", null);
+            Slip("W10", "R1", "203201", 1000);
+            Slip("W10", "R2", "203201", 2000);
+            Slip("W10", "R1", "203202", 500);
+            Slip("W10", "R1", "203203", 7);
+            frmGongZi f = Open<frmGongZi>("W10");
+            Months(f, new DateTime(2032, 1, 5), new DateTime(2032, 2, 5));
+            Click(f, "btnMonthEndReport_Click");
+            Click(f, "btnMonthEndReport2_Click");
+            Click(f, "btnMonthEndReport3_Click");
+            frmReport[] r = Application.OpenForms.OfType<frmReport>().ToArray();
+            Assert.Equal("账套W10 实发金额结算表", Ui.Get<Label>(r[0], "lblTitle").Text);
+            DataTable net = Table(r[0]);
+            Assert.Equal(new object[] { "合计", "", "", 3200m }, net.Rows[3].ItemArray);
+            Assert.Equal(new object[] { "周一", null, "203201", 900m }, net.Rows[0].ItemArray.Select(v => v is DBNull ? null : v));
+            DataTable each = Table(r[1]);
+            Assert.Equal(3, each.Rows.Count);
+            Assert.Equal(1900m, each.Rows[1]["总实际支付"]);
+            DataView months = Table(r[2]).DefaultView;
+            Assert.Equal(2, months.Count);
+            Assert.Equal(new object[] { "203201", 3000m, 0m, 0m, 0m, 200m, 0m, 0m, 0m, 0m, 2800m }, months[0].Row.ItemArray);
+        }
+
+        [Fact]
+        public void ExportWritesTheMatchingSlipsAsCsvToTheChosenFile()
+        {
+            Slip("W11", "X1", "203203", 1);
+            Slip("W11", "X2", "203204", 2);
+            Slip("W11", "X3", "203205", 3);
+            frmGongZi f = Open<frmGongZi>("W11");
+            Months(f, new DateTime(2032, 3, 1), new DateTime(2032, 4, 1));
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            Ui.Answer(Do(d =>
+            {
+                d.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = file;
+                d.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            }));
+            Click(f, "btnExport_Click");
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.Equal(3, lines.Length);
+            Assert.StartsWith("ID,", lines[0]);
+            Assert.StartsWith("203203,X1,,,21,1,", lines[1]);
+            Assert.StartsWith("203204,X2,", lines[2]);
+        }
+
+        [Fact]
+        public void GetLastMonthFillsTheFiguresOrSaysThereAreNone()
+        {
+            Slip("W12", "G1", "203205", 1234);
+            frmGongZiAdd d = AddForm("W12", "G1", 2032, 6);
+            Click(d, "btnGetLast_Click");
+            Assert.Equal(1134m, Nud(d, "nudShijifa").Value);
+            Assert.Equal(21m, Nud(d, "nudKQDays").Value);
+            Assert.Equal("m", Ui.Get<TextBox>(d, "txtMemo").Text);
+            Ui.Get<DateTimePicker>(d, "dpkMonth").Value = new DateTime(2032, 8, 1);
+            string told = null;
+            Ui.Answer(Do(m => { told = m.Text; m.DialogResult = DialogResult.OK; }));
+            Click(d, "btnGetLast_Click");
+            Assert.NotNull(told);
+        }
+
+        [Fact]
+        public void ASecondSlipOfAMemberInAMonthIsAddedOnlyAfterYes()
+        {
+            Slip("W13", "H1", "203207", 100);
+            frmGongZiAdd d = AddForm("W13", "H1", 2032, 7);
+            Nud(d, "nudZong").Value = 100;
+            Ui.Answer(DialogResult.No);
+            Click(d, "btnSaveClose_Click");
+            Ui.Answer(DialogResult.No);
+            Click(d, "btnInsertOne_Click");
+            Assert.Equal(1, Count("W13"));
+            Ui.Get<TextBox>(d, "lblUserIDs").Text = "H1";
+            Ui.Answer(DialogResult.Yes);
+            Click(d, "btnInsertOne_Click");
+            Assert.Equal(2, Count("W13"));
+        }
+
+        [Fact]
+        public void NetPayIsAdditionsMinusDeductions()
+        {
+            frmGongZiAdd d = AddForm("W14", "N1", 2032, 1);
+            string[] names = { "nudZong", "nudJiangjin", "nudButie", "nudOhterbu", "nudShebao", "nudJigong", "nudGeshui", "nudJie", "nudOtherkou" };
+            decimal[] values = { 5000, 500, 300, 20, 400, 300, 100, 200, 7000 };
+            for (int i = 0; i < names.Length; i++)
+            {
+                Nud(d, names[i]).Value = values[i];
+            }
+            Assert.Equal(-2180m, Nud(d, "nudShijifa").Value);
+        }
+
+        [Fact]
+        public void HomeShowsThisAndLastTwoMonthsAndThisAndLastYear()
+        {
+            DateTime now = DateTime.Now;
+            DateTime[] when = { now, now.AddMonths(-1), now.AddMonths(-2), now.AddYears(-1) };
+            decimal[] zong = { 1000, 200, 30, 4 };
+            for (int i = 0; i < when.Length; i++)
+            {
+                Slip("W15", "K1", when[i].ToString("yyyyMM"), zong[i]);
+            }
+            frmHome f = Open<frmHome>("W15");
+            WaitFor(() => Grid(f, "dgList").Rows.Count == 10);
+            Func<int, string> year = y => Enumerable.Range(0, 4).Where(i => when[i].Year == y).Sum(i => zong[i]).ToString("0.00");
+            Assert.Equal("1000.00", Ui.Get<Label>(f, "labelthismon").Text);
+            Assert.Equal("200.00", Ui.Get<Label>(f, "labelmon1").Text);
+            Assert.Equal("30.00", Ui.Get<Label>(f, "labelmon2").Text);
+            Assert.Equal(year(now.Year), Ui.Get<Label>(f, "labelcurryear").Text);
+            Assert.Equal(year(now.Year - 1), Ui.Get<Label>(f, "labelpreyear").Text);
+        }
+
+        [Fact]
+        public void HomeSummarisesAYearByItemAndByMonthForTheProjectAndForAPickedMember()
+        {
+            TestDb.Member("M1", "郑一", null);
+            Slip("W16", "M1", "204001", 1000);
+            Slip("W16", "M2", "204001", 2000);
+            Slip("W16", "M1", "204003", 500);
+            frmHome f = Open<frmHome>("W16");
+            WaitFor(() => Grid(f, "dgList").Rows.Count == 10);
+            Ui.Get<NumericUpDown>(f, "nmYear").Value = 2040;
+            Click(f, "btnselect_Click");
+            Assert.Equal("3500.00", Table(f, "dgList").Rows[0]["money"]);
+            Click(f, "btnMonth_Click");
+            Assert.Equal(new object[] { "总工资", "3000.00", "0.00", "500.00" }, Table(f, "dgList").Rows[0].ItemArray.Take(4));
+            Ui.Answer(Pick("M1"));
+            Click(f, "btnSelectPerson_Click");
+            Click(f, "btnselect_Click_1");
+            Assert.Equal("1300.00", Table(f, "dgList").Rows[9]["money"]);
+            Click(f, "btnselect_Click_2");
+            Assert.Equal("1000.00", Table(f, "dgList").Rows[0]["01月"]);
+        }
+    }
+}
