@@ -148,9 +148,9 @@ namespace GongZi.Tests
             TConfigFile.Instance.ManagePageSize = 2;
             for (int i = 1; i <= 5; i++)
             {
-                Slip("W1", "P1", "20310" + i, i);
+                Slip("W1", "WP1", "20310" + i, i);
             }
-            Slip("W1X", "P1", "203101", 9);
+            Slip("W1X", "WP1", "203101", 9);
             frmGongZi f = Open<frmGongZi>("W1");
             Assert.Equal("1/3", Pages(f));
             Assert.Equal(2, Grid(f).Rows.Count);
@@ -171,11 +171,11 @@ namespace GongZi.Tests
         [Fact]
         public void QueryFiltersByNameAndMonthsAndRefreshOrF5ListsAllAgain()
         {
-            TestDb.Member("Q1", "赵一", null);
-            TestDb.Member("Q2", "钱二", null);
-            Slip("W2", "Q1", "203101", 1);
-            Slip("W2", "Q2", "203102", 2);
-            Slip("W2", "Q1", "203105", 3);
+            TestDb.Member("WQ1", "赵一", null);
+            TestDb.Member("WQ2", "钱二", null);
+            Slip("W2", "WQ1", "203101", 1);
+            Slip("W2", "WQ2", "203102", 2);
+            Slip("W2", "WQ1", "203105", 3);
             frmGongZi f = Open<frmGongZi>("W2");
             Months(f, new DateTime(2031, 1, 20), new DateTime(2031, 2, 3));
             Click(f, "btnQuery_Click");
@@ -193,22 +193,22 @@ namespace GongZi.Tests
         [Fact]
         public void AddPicksMembersNetPayFollowsAndSavesAndContinuesOrCloses()
         {
-            TestDb.Member("A1", "孙三", null);
-            TestDb.Member("A2", "李四", null);
+            TestDb.Member("WA1", "孙三", null);
+            TestDb.Member("WA2", "李四", null);
             frmGongZi f = Open<frmGongZi>("W3");
             decimal net = 0;
             string cleared = null;
             Ui.Answer(Do(d =>
             {
                 Ui.Get<DateTimePicker>(d, "dpkMonth").Value = new DateTime(2031, 3, 1);
-                Ui.Answer(Pick("A1"));
+                Ui.Answer(Pick("WA1"));
                 Click(d, "btnAddMember_Click");
                 Nud(d, "nudZong").Value = 5000;
                 Nud(d, "nudShebao").Value = 400;
                 net = Nud(d, "nudShijifa").Value;
                 Click(d, "btnInsertOne_Click");
                 cleared = Ui.Get<TextBox>(d, "lblUserIDs").Text + Nud(d, "nudShijifa").Value;
-                Ui.Answer(Pick("A2"));
+                Ui.Answer(Pick("WA2"));
                 Click(d, "btnAddMember_Click");
                 Nud(d, "nudZong").Value = 3000;
                 Click(d, "btnSaveClose_Click");
@@ -217,21 +217,21 @@ namespace GongZi.Tests
             Assert.Equal(4600m, net);
             Assert.Equal("0", cleared);
             Assert.Equal(2, Grid(f).Rows.Count);
-            Assert.Equal(4600m, Find("203103", "A1").gzongshiji);
-            Assert.Equal("W3", Find("203103", "A2").ProjectCode);
-            Assert.Equal("孙三", Find("203103", "A1").MemberName);
+            Assert.Equal(4600m, Find("203103", "WA1").gzongshiji);
+            Assert.Equal("W3", Find("203103", "WA2").ProjectCode);
+            Assert.Equal("孙三", Find("203103", "WA1").MemberName);
         }
 
         [Fact]
         public void ModifyByButtonOrDoubleClickKeepsMonthAndMember()
         {
-            Slip("W4", "E1", "203104", 1000);
+            Slip("W4", "WE1", "203104", 1000);
             frmGongZi f = Open<frmGongZi>("W4");
             bool locked = false;
             Ui.Answer(Do(d =>
             {
                 locked = !Ui.Get<DateTimePicker>(d, "dpkMonth").Enabled && !Ui.Get<Button>(d, "btnAddMember").Enabled
-                    && Ui.Get<TextBox>(d, "lblUserIDs").Text == "E1";
+                    && Ui.Get<TextBox>(d, "lblUserIDs").Text == "WE1";
                 Nud(d, "nudZong").Value = 2000;
                 Click(d, "btnSaveClose_Click");
             }));
@@ -242,7 +242,7 @@ namespace GongZi.Tests
                 Click(d, "btnInsertOne_Click");
             }));
             Ui.Call(f, "dgddata_MouseDoubleClick", Grid(f), new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
-            TGongZi g = Find("203104", "E1");
+            TGongZi g = Find("203104", "WE1");
             Assert.True(locked);
             Assert.Equal(1, Count("W4"));
             Assert.Equal(2000m, g.gZong);
@@ -252,23 +252,23 @@ namespace GongZi.Tests
         [Fact]
         public void DeleteRemovesTheSelectedRows()
         {
-            Slip("W5", "D1", "203105", 1);
-            Slip("W5", "D2", "203105", 2);
-            Slip("W5", "D3", "203105", 3);
+            Slip("W5", "WD1", "203105", 1);
+            Slip("W5", "WD2", "203105", 2);
+            Slip("W5", "WD3", "203105", 3);
             frmGongZi f = Open<frmGongZi>("W5");
             Select(f, 0, 2);
             Ui.Answer(DialogResult.Yes);
             Click(f, "btnDelete_Click");
-            Assert.Equal("D2", Assert.Single(Table(f).Rows.Cast<DataRow>())[1]);
+            Assert.Equal("WD2", Assert.Single(Table(f).Rows.Cast<DataRow>())[1]);
             Assert.Equal(1, Count("W5"));
         }
 
         [Fact]
         public void BatchEditSetsOneFieldForTheSelectedSlipsOrAMonthAndRecomputesNetPay()
         {
-            Slip("W7", "B1", "203107", 1000);
-            Slip("W7", "B2", "203107", 1000);
-            Slip("W7", "B3", "203108", 1000);
+            Slip("W7", "WB1", "203107", 1000);
+            Slip("W7", "WB2", "203107", 1000);
+            Slip("W7", "WB3", "203108", 1000);
             frmGongZi f = Open<frmGongZi>("W7");
             Select(f, 0);
             Ui.Answer(Do(d =>
@@ -289,17 +289,17 @@ namespace GongZi.Tests
                 Click(d, "BtnSaveClick");
             }));
             Click(f, "btnBatchEdit_Click");
-            Assert.Equal(1200m, Find("203107", "B1").gzongshiji);
-            Assert.Equal(700m, Find("203107", "B2").gzongshiji);
-            Assert.Equal(900m, Find("203108", "B3").gzongshiji);
+            Assert.Equal(1200m, Find("203107", "WB1").gzongshiji);
+            Assert.Equal(700m, Find("203107", "WB2").gzongshiji);
+            Assert.Equal(900m, Find("203108", "WB3").gzongshiji);
         }
 
         [Fact]
         public void CopyLastMonthIntoAMonthReplacesItsSlipsOnlyAfterYes()
         {
-            Slip("W8", "C1", "203110", 1000);
-            Slip("W8", "C2", "203110", 2000);
-            Slip("W8", "C1", "203111", 5);
+            Slip("W8", "WC1", "203110", 1000);
+            Slip("W8", "WC2", "203110", 2000);
+            Slip("W8", "WC1", "203111", 5);
             frmGongZi f = Open<frmGongZi>("W8");
             foreach (DialogResult replace in new[] { DialogResult.No, DialogResult.Yes })
             {
@@ -313,17 +313,17 @@ namespace GongZi.Tests
                 Click(f, "sToolStripMenuItem_Click");
                 Assert.Equal(replace == DialogResult.Yes ? 4 : 3, Grid(f).Rows.Count);
             }
-            TGongZi c2 = Find("203111", "C2");
+            TGongZi c2 = Find("203111", "WC2");
             Assert.Equal(1900m, c2.gzongshiji);
             Assert.Equal("", c2.gmemo);
-            Assert.Equal(1000m, Find("203111", "C1").gZong);
+            Assert.Equal(1000m, Find("203111", "WC1").gZong);
         }
 
         [Fact]
         public void CopySelectedSlipsIntoAPickedMonthStoresItAsYyyyMM()
         {
-            Slip("W9", "F1", "203109", 1000);
-            Slip("W9", "F2", "203109", 2000);
+            Slip("W9", "WF1", "203109", 1000);
+            Slip("W9", "WF2", "203109", 2000);
             frmGongZi f = Open<frmGongZi>("W9");
             Select(f, 1);
             Ui.Answer(Do(d =>
@@ -334,7 +334,7 @@ namespace GongZi.Tests
             Click(f, "mnuCopyMonth_Click");
             TGongZi copy = Assert.Single(TGongZi.GetGongZi("2032-02-01", "W9"));
             Assert.Equal("203202", copy.gMonth);
-            Assert.Equal("F2", copy.gMemberID);
+            Assert.Equal("WF2", copy.gMemberID);
             Assert.Equal(1900m, copy.gzongshiji);
             Assert.Equal("", copy.gmemo);
         }
@@ -342,12 +342,12 @@ namespace GongZi.Tests
         [Fact]
         public void ReportsShowNetPayWithTotalEachSlipAndEachMonthSummed()
         {
-            TestDb.Member("R1", "周一", null);
-            TestDb.Member("R2", "吴二", null);
-            Slip("W10", "R1", "203201", 1000);
-            Slip("W10", "R2", "203201", 2000);
-            Slip("W10", "R1", "203202", 500);
-            Slip("W10", "R1", "203203", 7);
+            TestDb.Member("WR1", "周一", null);
+            TestDb.Member("WR2", "吴二", null);
+            Slip("W10", "WR1", "203201", 1000);
+            Slip("W10", "WR2", "203201", 2000);
+            Slip("W10", "WR1", "203202", 500);
+            Slip("W10", "WR1", "203203", 7);
             frmGongZi f = Open<frmGongZi>("W10");
             Months(f, new DateTime(2032, 1, 5), new DateTime(2032, 2, 5));
             Click(f, "btnMonthEndReport_Click");
@@ -369,9 +369,9 @@ namespace GongZi.Tests
         [Fact]
         public void ExportWritesTheMatchingSlipsAsCsvToTheChosenFile()
         {
-            Slip("W11", "X1", "203203", 1);
-            Slip("W11", "X2", "203204", 2);
-            Slip("W11", "X3", "203205", 3);
+            Slip("W11", "WX1", "203203", 1);
+            Slip("W11", "WX2", "203204", 2);
+            Slip("W11", "WX3", "203205", 3);
             frmGongZi f = Open<frmGongZi>("W11");
             Months(f, new DateTime(2032, 3, 1), new DateTime(2032, 4, 1));
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
@@ -385,15 +385,15 @@ namespace GongZi.Tests
             File.Delete(file);
             Assert.Equal(3, lines.Length);
             Assert.StartsWith("ID,", lines[0]);
-            Assert.StartsWith("203203,X1,,,21,1,", lines[1]);
-            Assert.StartsWith("203204,X2,", lines[2]);
+            Assert.StartsWith("203203,WX1,,,21,1,", lines[1]);
+            Assert.StartsWith("203204,WX2,", lines[2]);
         }
 
         [Fact]
         public void GetLastMonthFillsTheFiguresOrSaysThereAreNone()
         {
-            Slip("W12", "G1", "203205", 1234);
-            frmGongZiAdd d = AddForm("W12", "G1", 2032, 6);
+            Slip("W12", "WG1", "203205", 1234);
+            frmGongZiAdd d = AddForm("W12", "WG1", 2032, 6);
             Click(d, "btnGetLast_Click");
             Assert.Equal(1134m, Nud(d, "nudShijifa").Value);
             Assert.Equal(21m, Nud(d, "nudKQDays").Value);
@@ -408,15 +408,15 @@ namespace GongZi.Tests
         [Fact]
         public void ASecondSlipOfAMemberInAMonthIsAddedOnlyAfterYes()
         {
-            Slip("W13", "H1", "203207", 100);
-            frmGongZiAdd d = AddForm("W13", "H1", 2032, 7);
+            Slip("W13", "WH1", "203207", 100);
+            frmGongZiAdd d = AddForm("W13", "WH1", 2032, 7);
             Nud(d, "nudZong").Value = 100;
             Ui.Answer(DialogResult.No);
             Click(d, "btnSaveClose_Click");
             Ui.Answer(DialogResult.No);
             Click(d, "btnInsertOne_Click");
             Assert.Equal(1, Count("W13"));
-            Ui.Get<TextBox>(d, "lblUserIDs").Text = "H1";
+            Ui.Get<TextBox>(d, "lblUserIDs").Text = "WH1";
             Ui.Answer(DialogResult.Yes);
             Click(d, "btnInsertOne_Click");
             Assert.Equal(2, Count("W13"));
@@ -425,7 +425,7 @@ namespace GongZi.Tests
         [Fact]
         public void NetPayIsAdditionsMinusDeductions()
         {
-            frmGongZiAdd d = AddForm("W14", "N1", 2032, 1);
+            frmGongZiAdd d = AddForm("W14", "WN1", 2032, 1);
             string[] names = { "nudZong", "nudJiangjin", "nudButie", "nudOhterbu", "nudShebao", "nudJigong", "nudGeshui", "nudJie", "nudOtherkou" };
             decimal[] values = { 5000, 500, 300, 20, 400, 300, 100, 200, 7000 };
             for (int i = 0; i < names.Length; i++)
@@ -443,7 +443,7 @@ namespace GongZi.Tests
             decimal[] zong = { 1000, 200, 30, 4 };
             for (int i = 0; i < when.Length; i++)
             {
-                Slip("W15", "K1", when[i].ToString("yyyyMM"), zong[i]);
+                Slip("W15", "WK1", when[i].ToString("yyyyMM"), zong[i]);
             }
             frmHome f = Open<frmHome>("W15");
             WaitFor(() => Grid(f, "dgList").Rows.Count == 10);
@@ -458,10 +458,10 @@ namespace GongZi.Tests
         [Fact]
         public void HomeSummarisesAYearByItemAndByMonthForTheProjectAndForAPickedMember()
         {
-            TestDb.Member("M1", "郑一", null);
-            Slip("W16", "M1", "204001", 1000);
-            Slip("W16", "M2", "204001", 2000);
-            Slip("W16", "M1", "204003", 500);
+            TestDb.Member("WM1", "郑一", null);
+            Slip("W16", "WM1", "204001", 1000);
+            Slip("W16", "WM2", "204001", 2000);
+            Slip("W16", "WM1", "204003", 500);
             frmHome f = Open<frmHome>("W16");
             WaitFor(() => Grid(f, "dgList").Rows.Count == 10);
             Ui.Get<NumericUpDown>(f, "nmYear").Value = 2040;
@@ -469,7 +469,7 @@ namespace GongZi.Tests
             Assert.Equal("3500.00", Table(f, "dgList").Rows[0]["money"]);
             Click(f, "btnMonth_Click");
             Assert.Equal(new object[] { "总工资", "3000.00", "0.00", "500.00" }, Table(f, "dgList").Rows[0].ItemArray.Take(4));
-            Ui.Answer(Pick("M1"));
+            Ui.Answer(Pick("WM1"));
             Click(f, "btnSelectPerson_Click");
             Click(f, "btnselect_Click_1");
             Assert.Equal("1300.00", Table(f, "dgList").Rows[9]["money"]);
