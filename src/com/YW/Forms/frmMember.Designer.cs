@@ -112,6 +112,7 @@ namespace com.YW.Forms
             // 
             // dgddata
             // 
+            this.dgddata.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dgddata.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgddata.Name = "dgddata";
             this.dgddata.SelectionChanged += new System.EventHandler(this.dgddata_SelectionChanged);
