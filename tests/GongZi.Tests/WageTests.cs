@@ -169,6 +169,33 @@ namespace GongZi.Tests
         }
 
         [Fact]
+        public void PagingStaysWithinItsBoundsAndAnEmptyListHasNoPages()
+        {
+            TConfigFile.Instance.ManagePageSize = 2;
+            frmGongZi f = Open<frmGongZi>("W6");
+            Assert.Equal("/", Pages(f));
+            Assert.Equal(20, Grid(f).Columns.Count);
+            f.Close();
+            for (int i = 1; i <= 5; i++)
+            {
+                Slip("W6", "WP6", "203106", i);
+            }
+            f = Open<frmGongZi>("W6");
+            Click(f, "btnPrevious_Click");
+            Assert.Equal("1/3", Pages(f));
+            Click(f, "btnLastPage_Click");
+            Click(f, "btnNext_Click");
+            GoPage(f, "4");
+            GoPage(f, "x");
+            Assert.Equal("3/3", Pages(f));
+            Select(f, 0);
+            Ui.Answer(DialogResult.Yes);
+            Click(f, "btnDelete_Click");
+            Assert.Equal("2/2", Pages(f));
+            Assert.Equal(2, Grid(f).Rows.Count);
+        }
+
+        [Fact]
         public void QueryFiltersByNameAndMonthsAndRefreshOrF5ListsAllAgain()
         {
             TestDb.Member("WQ1", "赵一", null);
