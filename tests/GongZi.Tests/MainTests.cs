@@ -132,15 +132,22 @@ namespace GongZi.Tests
         public void NarrowMenuOpensPagesAsDialogsAndWideMenuReturns()
         {
             frmMainGongZi f = Main("P6B");
-            Ui.Call(f, "窄菜单按钮_Click", null, EventArgs.Empty);
-            Assert.Equal(90, f.Width);
-            foreach (Tuple<string, Type> p in Pages)
+            TabControl tabs = Ui.Get<TabControl>(f, "tabControlMain");
+            Ui.Call(f, "imgWordDispV_wage_U_Click", null, EventArgs.Empty);
+            for (int i = 0; i < 2; i++)
             {
-                Assert.IsType(p.Item2, Opened(f, p.Item1));
+                Ui.Call(f, "窄菜单按钮_Click", null, EventArgs.Empty);
+                Assert.Equal(90, f.Width);
+                foreach (Tuple<string, Type> p in Pages)
+                {
+                    Assert.IsType(p.Item2, Opened(f, p.Item1));
+                }
+                Assert.Equal(2, tabs.TabPages.Count);
+                Ui.Call(f, "pctWide_Click", null, EventArgs.Empty); // under Mono this crashed with the tab pages shown
+                Application.DoEvents();
+                Assert.Equal(1149, f.Width);
+                Assert.True(tabs.SelectedTab.Controls[0].Visible);
             }
-            Assert.Single(Ui.Get<TabControl>(f, "tabControlMain").TabPages);
-            Ui.Call(f, "pctWide_Click", null, EventArgs.Empty);
-            Assert.Equal(1149, f.Width);
         }
 
         [Fact]
@@ -151,8 +158,11 @@ namespace GongZi.Tests
             Assert.IsType<frmUserPswChange>(Opened(f, "imgWordDispV_user_pswchange_U_Click"));
             Assert.IsType<frmBackup>(Opened(f, "pctBackup_Click"));
             Assert.IsType<frmAboutNew>(Opened(f, "pctAbout_Click"));
-            Ui.Call(f, "pctSmall_Click", null, EventArgs.Empty); // maximise (no window manager under Xvfb to read the state back)
-            Assert.Equal(Screen.PrimaryScreen.WorkingArea.Size, f.MaximumSize);
+            Rectangle before = f.Bounds;
+            Ui.Call(f, "pctSmall_Click", null, EventArgs.Empty);
+            Assert.Equal(Screen.PrimaryScreen.WorkingArea, f.Bounds);
+            Ui.Call(f, "panelTitle_DoubleClick", null, EventArgs.Empty); // restores: Mono reads WindowState as Normal
+            Assert.Equal(before, f.Bounds);
         }
 
         [Fact]

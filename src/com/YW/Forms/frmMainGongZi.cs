@@ -827,6 +827,13 @@ namespace com.YW.Forms
         }
 
         /// <summary>
+        /// The bounds before maximising; empty while the window is not maximised. Maximising fills the
+        /// primary screen's working area itself: under Mono, WindowState reads Normal while maximised
+        /// and a window manager's maximised window cannot be set back to Normal.
+        /// </summary>
+        private Rectangle restoreBounds = Rectangle.Empty;
+
+        /// <summary>
         /// 标题栏双击最大化
         /// </summary>
         /// <param name="sender"></param>
@@ -835,14 +842,16 @@ namespace com.YW.Forms
         {
             // Double-clicking the title bar toggles maximized state and swaps the maximize icon;
             // the button handlers below toggle without changing the icon.
-            if (this.WindowState == FormWindowState.Maximized)
+            if (!restoreBounds.IsEmpty)
             {
-                this.WindowState = FormWindowState.Normal;
+                this.Bounds = restoreBounds;
+                restoreBounds = Rectangle.Empty;
                 pictureBoxMax.Image = Resources.cWj0VkYm4N();
             }
             else
             {
-                this.WindowState = FormWindowState.Maximized;
+                restoreBounds = this.Bounds;
+                this.Bounds = Screen.PrimaryScreen.WorkingArea;
                 pictureBoxMax.Image = Resources.kxY05uksLZ();
             }
         }
@@ -854,32 +863,34 @@ namespace com.YW.Forms
         /// <param name="e"></param>
         private void pictureBoxMax_Click(object sender, EventArgs e)
         {
-            if (this.WindowState == FormWindowState.Maximized)
+            if (!restoreBounds.IsEmpty)
             {
-                this.WindowState = FormWindowState.Normal;
-
+                this.Bounds = restoreBounds;
+                restoreBounds = Rectangle.Empty;
             }
             else
             {
+                restoreBounds = this.Bounds;
                 // Before maximizing, the size is capped to the primary screen's working area;
                 // without a border the window would otherwise cover the taskbar.
                 this.MaximumSize = new Size(Screen.PrimaryScreen.WorkingArea.Width, Screen.PrimaryScreen.WorkingArea.Height);
-                this.WindowState = FormWindowState.Maximized;
+                this.Bounds = Screen.PrimaryScreen.WorkingArea;
 
             }
         }
 
         private void pctSmall_Click(object sender, EventArgs e)
         {
-            if (this.WindowState == FormWindowState.Maximized)
+            if (!restoreBounds.IsEmpty)
             {
-                this.WindowState = FormWindowState.Normal;
-
+                this.Bounds = restoreBounds;
+                restoreBounds = Rectangle.Empty;
             }
             else
             {
+                restoreBounds = this.Bounds;
                 this.MaximumSize = new Size(Screen.PrimaryScreen.WorkingArea.Width, Screen.PrimaryScreen.WorkingArea.Height);
-                this.WindowState = FormWindowState.Maximized;
+                this.Bounds = Screen.PrimaryScreen.WorkingArea;
 
             }
         }
@@ -1347,6 +1358,7 @@ namespace com.YW.Forms
         /// </summary>
         private void 窄菜单按钮_Click(object sender, EventArgs e)
         {
+            tabControlMain.Visible = false;
             this.Width = 90;
             TopMost = false;
             pctMenuSet.Visible = false;
@@ -1360,6 +1372,7 @@ namespace com.YW.Forms
             // Wide mode restores the 1149-pixel designed width and switches docking off; TopMost
             // is cleared as well, so a window that was docked no longer stays on top.
             this.Width = 1149;
+            tabControlMain.Visible = true;
             TopMost = false;
             pctMenuSet.Visible = false;
             isactive = false;
