@@ -88,7 +88,7 @@ namespace GongZi.Tests
         private static void GoPage(Form f, string page)
         {
             Ui.Get<ToolStripTextBox>(f, "txtGoPage").Text = page;
-            Click(f, "toolStripTextBox1_DoubleClick");
+            Ui.Get<ToolStripButton>(f, "btnGoPage").PerformClick();
         }
 
         private static void Select(Form f, params int[] rows)
@@ -152,6 +152,7 @@ namespace GongZi.Tests
             }
             Slip("W1X", "WP1", "203101", 9);
             frmGongZi f = Open<frmGongZi>("W1");
+            Assert.Equal(new[] { 50, 50, 100 }, new[] { "txtNowPage", "txtPages", "txtGoPage" }.Select(n => Ui.Get<ToolStripTextBox>(f, n).Width));
             Assert.Equal("1/3", Pages(f));
             Assert.Equal(2, Grid(f).Rows.Count);
             Assert.Equal("共 5 条记录", Ui.Get<ToolStripLabel>(f, "lblcountinfo").Text);
@@ -401,6 +402,7 @@ namespace GongZi.Tests
             Slip("W11", "WX3", "203205", 3);
             frmGongZi f = Open<frmGongZi>("W11");
             Months(f, new DateTime(2032, 3, 1), new DateTime(2032, 4, 1));
+            Click(f, "btnQuery_Click");
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
             Ui.Answer(Do(d =>
             {
@@ -411,7 +413,8 @@ namespace GongZi.Tests
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
             Assert.Equal(3, lines.Length);
-            Assert.StartsWith("ID,", lines[0]);
+            Assert.Equal(string.Join(",", Grid(f).Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)), lines[0]);
+            Assert.Equal(17, lines[0].Split(',').Length);
             Assert.StartsWith("203203,WX1,,,21,1,", lines[1]);
             Assert.StartsWith("203204,WX2,", lines[2]);
         }

@@ -47,6 +47,7 @@ namespace com.PelraVo.Common
                 if (e.RowIndex >= 0)
                 {
                     dgv.Rows[e.RowIndex].DefaultCellStyle.BackColor = hover;
+                    dgv.InvalidateRow(e.RowIndex);
                 }
             };
             dgv.CellMouseLeave += delegate (object sender, DataGridViewCellEventArgs e)
@@ -54,6 +55,7 @@ namespace com.PelraVo.Common
                 if (e.RowIndex >= 0 && e.RowIndex < dgv.Rows.Count)
                 {
                     dgv.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.Empty;
+                    dgv.InvalidateRow(e.RowIndex);
                 }
             };
         }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 using YWControl;
@@ -985,10 +986,9 @@ namespace com.YW.Forms
 
                     fs = new FileStream(filename, FileMode.Create, FileAccess.Write);
                     sw = new StreamWriter(fs, TConst.OutputEncoding);
-                    // This header row is written as fixed text. Its column codes must stay in the
-                    // same order as the columns of the table the server returns, because the rows
-                    // are written after it without any mapping.
-                    sw.WriteLine("ID,FILE_TYPE,NAME,YM,GZAPXZ,GZDAY,SCSJ,CQTS,ZRS,CGRQ,SCSJCOPY,QQ,QQKK,MONEYMONTH,HUAIPAI,HUAIPAISUM,HZY,LEADERNOTE,CQTSZ,CQZJ,GZ,ZBZ,SBZ,GJJZ,BAOXIAN,FUNDGET,GESHUIZ,LWGZ,JIANKUANZ,DEDUCTZ,JIAOFEIZ,DAIFUZ,DINGDONGZ,TOTALZ,FISRTZ,CHECKZ,FORCHECKZ,HEAD,LEADER,GZDAYCS,SCSJCS,CQTSCS,ZRSCS,CGRQCS,QQCS,QQKKCS,HUAIPAICS,HUAIPAISUMCS,CQTSZCS,CQZJCS,HEADCS,SBZCS,GJJZCS,GESHUIZCS,DAIFUZCS,DINGDONGZCS,TOTALZCS,YJYJ,YFSK,JSSK,YFJC,YQYGBC,YQYGCQGZ,YQYGLKYHKF,YQYGQTKCF,YQYGFKJS,YQYGQRFK,YF,JSCD,JSDB,HJYC,ZJHYC,DQR,UPDTTIME,UPDTUSER,PROJECTCODE");
+                    // The header row names the columns of the table the server returns, in their
+                    // order, as the list page shows them; the rows are written after it in that order.
+                    sw.WriteLine(string.Join(",", dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName)));
                     com.PelraVo.Common.TCUtil.ExportDataTableToEXCEL(dt, sw);
                     sw.Flush();
                 }
@@ -1715,6 +1715,7 @@ namespace com.YW.Forms
             this.txtNowPage.Name = "txtNowPage";
             this.txtNowPage.ReadOnly = true;
             this.txtNowPage.Size = new System.Drawing.Size(50, 25);
+            this.txtNowPage.TextBox.MinimumSize = new System.Drawing.Size(50, 0); // Mono lays a ToolStripTextBox out by its text's width
             // 
             // toolStripLabel2
             // 
@@ -1728,6 +1729,7 @@ namespace com.YW.Forms
             this.txtPages.Name = "txtPages";
             this.txtPages.ReadOnly = true;
             this.txtPages.Size = new System.Drawing.Size(50, 25);
+            this.txtPages.TextBox.MinimumSize = new System.Drawing.Size(50, 0); // Mono lays a ToolStripTextBox out by its text's width
             // 
             // toolStripLabel3
             // 
@@ -1740,6 +1742,7 @@ namespace com.YW.Forms
             this.txtGoPage.Font = new System.Drawing.Font("Microsoft YaHei UI", 9F);
             this.txtGoPage.Name = "txtGoPage";
             this.txtGoPage.Size = new System.Drawing.Size(100, 25);
+            this.txtGoPage.TextBox.MinimumSize = new System.Drawing.Size(100, 0); // Mono lays a ToolStripTextBox out by its text's width
             // 
             // btnGoPage
             // 

@@ -72,6 +72,7 @@ namespace com.YW.Forms
         private void LoadData()
         {
             dgddata.DataSource = TDBManager.GetDataTable("select m.memberId as 员工编号, m.memberName as 姓名, b.bumenName as 部门 from T_Member m left join T_Bumen b on b.bumenId = m.bumenId order by m.memberId");
+            TFormUtil.AutoSizeColumn(dgddata);
         }
 
         /// <summary>

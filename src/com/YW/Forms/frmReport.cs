@@ -62,6 +62,7 @@ namespace com.YW.Forms
                 lblTitle.Text = m_project.ProjectName + " " + m_param["P_MONTH"];
                 TFormUtil.FormatDataGridView(dgddata, TConfigFile.Instance, true, true, true, true);
                 dgddata.DataSource = GetReportTable();
+                TFormUtil.AutoSizeColumn(dgddata);
             }
             catch (Exception ex)
             {
