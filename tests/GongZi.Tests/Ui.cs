@@ -15,9 +15,10 @@ namespace GongZi.Tests
 
         /// <summary>
         /// Answers the next modal dialogs in turn, each with a DialogResult that closes it or an
-        /// Action&lt;Form&gt; that works on it (and may open and answer further dialogs).
+        /// Action&lt;Form&gt; that works on it (and may open and answer further dialogs). Stopping the
+        /// returned timer drops the answers not yet given.
         /// </summary>
-        public static void Answer(params object[] answers)
+        public static Timer Answer(params object[] answers)
         {
             Queue<object> queue = new Queue<object>(answers);
             List<Form> seen = new List<Form>();
@@ -45,6 +46,7 @@ namespace GongZi.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>

@@ -133,6 +133,18 @@ namespace GongZi.Tests
             return (DataTable)Grid(f, grid).DataSource;
         }
 
+        /// <summary>
+        /// Makes every write to the member's slips fail with a database error.
+        /// </summary>
+        private static void FailWritesOf(string member)
+        {
+            foreach (string on in new[] { "insert", "update", "delete" })
+            {
+                TDBManager.ExeSQL("create trigger fail_" + on + "_" + member + " before " + on + " on TDgongziP when "
+                    + (on == "insert" ? "new" : "old") + ".gMemberID = '" + member + "' begin select raise(abort, 'locked'); end");
+            }
+        }
+
         private static void WaitFor(Func<bool> done)
         {
             for (int i = 0; i < 250 && !done(); i++)
@@ -289,6 +301,16 @@ namespace GongZi.Tests
             Click(f, "btnDelete_Click");
             Assert.Equal("WD2", Assert.Single(Table(f).Rows.Cast<DataRow>())[1]);
             Assert.Equal(1, Count("W5"));
+
+            // a delete that fails part way deletes none of the rows
+            Slip("W5", "WD9", "203105", 9);
+            Slip("W5", "WD4", "203105", 4);
+            Click(f, "btnFresh_Click");
+            Select(f, 0, 1, 2);
+            Ui.Answer(DialogResult.Yes, DialogResult.OK);
+            FailWritesOf("WD9");
+            Click(f, "btnDelete_Click");
+            Assert.Equal(3, Count("W5"));
         }
 
         [Fact]
@@ -320,6 +342,22 @@ namespace GongZi.Tests
             Assert.Equal(1200m, Find("203107", "WB1").gzongshiji);
             Assert.Equal(700m, Find("203107", "WB2").gzongshiji);
             Assert.Equal(900m, Find("203108", "WB3").gzongshiji);
+
+            // an edit that fails part way changes none of the slips
+            Slip("W7", "WB9", "203108", 1000);
+            Slip("W7", "WB4", "203108", 1000);
+            FailWritesOf("WB9");
+            Ui.Answer(Do(d =>
+            {
+                Ui.Get<RadioButton>(d, "rbtnDate").Checked = true;
+                Ui.Get<DateTimePicker>(d, "dtpDate").Value = new DateTime(2031, 8, 1);
+                Nud(d, "nudCount").Value = 30;
+                Ui.Answer(DialogResult.Yes, DialogResult.OK);
+                Click(d, "BtnSaveClick");
+                d.Close();
+            }));
+            Click(f, "btnBatchEdit_Click");
+            Assert.Equal(new[] { 21m, 21m }, new[] { "WB3", "WB4" }.Select(m => Find("203108", m).gdays));
         }
 
         [Fact]
@@ -345,6 +383,20 @@ namespace GongZi.Tests
             Assert.Equal(1900m, c2.gzongshiji);
             Assert.Equal("", c2.gmemo);
             Assert.Equal(1000m, Find("203111", "WC1").gZong);
+
+            // a copy that fails part way leaves the month as it was
+            Slip("W8", "WC9", "203111", 9);
+            Slip("W8", "WC7", "203112", 7);
+            FailWritesOf("WC9");
+            Ui.Answer(DialogResult.Yes, Do(d =>
+            {
+                Ui.Get<DateTimePicker>(d, "dtpMonth").Value = new DateTime(2031, 12, 1);
+                Ui.Answer(DialogResult.Yes, DialogResult.OK);
+                Click(d, "btnOK_Click");
+                d.Close();
+            }));
+            Click(f, "sToolStripMenuItem_Click");
+            Assert.Equal(7m, Find("203112", "WC7").gZong);
         }
 
         [Fact]
@@ -365,6 +417,20 @@ namespace GongZi.Tests
             Assert.Equal("WF2", copy.gMemberID);
             Assert.Equal(1900m, copy.gzongshiji);
             Assert.Equal("", copy.gmemo);
+
+            // a copy that fails part way copies none of the slips
+            Slip("W9", "WF9", "203109", 9);
+            Slip("W9", "WF8", "203109", 8);
+            Click(f, "btnFresh_Click");
+            Select(f, 0, 3, 4);
+            FailWritesOf("WF9");
+            Ui.Answer(Do(d =>
+            {
+                Ui.Get<DateTimePicker>(d, "dtpMonth").Value = new DateTime(2032, 3, 1);
+                Click(d, "btnOK_Click");
+            }), DialogResult.Yes, DialogResult.OK);
+            Click(f, "mnuCopyMonth_Click");
+            Assert.Null(TGongZi.GetGongZi("2032-03-01", "W9"));
         }
 
         [Fact]
@@ -436,6 +502,20 @@ namespace GongZi.Tests
         }
 
         [Fact]
+        public void AnAddFormGivenNoSlipToEditAddsANewOne()
+        {
+            string told = null;
+            System.Windows.Forms.Timer answer = Ui.Answer(Do(m => { told = m.Text; m.DialogResult = DialogResult.OK; }));
+            frmGongZiAdd d = Open<frmGongZiAdd>("W17");
+            answer.Stop();
+            Ui.Get<TextBox>(d, "lblUserIDs").Text = "WL1";
+            Nud(d, "nudZong").Value = 100;
+            Click(d, "btnInsertOne_Click");
+            Assert.Null(told);
+            Assert.Equal(1, Count("W17"));
+        }
+
+        [Fact]
         public void ASecondSlipOfAMemberInAMonthIsAddedOnlyAfterYes()
         {
             Slip("W13", "WH1", "203207", 100);
@@ -483,6 +563,26 @@ namespace GongZi.Tests
             Assert.Equal("30.00", Ui.Get<Label>(f, "labelmon2").Text);
             Assert.Equal(year(now.Year), Ui.Get<Label>(f, "labelcurryear").Text);
             Assert.Equal(year(now.Year - 1), Ui.Get<Label>(f, "labelpreyear").Text);
+        }
+
+        [Fact]
+        public void HomeSaysWhyItsFiguresCannotBeLoaded()
+        {
+            string view = (string)TDBManager.GetDataTable("select sql from sqlite_master where name = 'T_Gongzi'").Rows[0][0];
+            TDBManager.ExeSQL("drop view T_Gongzi");
+            string told = null;
+            System.Windows.Forms.Timer answer = Ui.Answer(Do(m => { told = Ui.Get<string>(m, "msgbox_text"); m.DialogResult = DialogResult.OK; }));
+            try
+            {
+                Open<frmHome>("W18");
+                WaitFor(() => told != null);
+            }
+            finally
+            {
+                answer.Stop();
+                TDBManager.ExeSQL(view);
+            }
+            Assert.Contains("T_Gongzi", told);
         }
 
         [Fact]

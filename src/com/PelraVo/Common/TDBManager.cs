@@ -89,5 +89,13 @@ namespace com.PelraVo.Common
         {
             DBOperator.CommitTrans();
         }
+
+        /// <summary>
+        /// 回滚事务: 没有未提交的事务时不做任何事
+        /// </summary>
+        public static void RollbackTransation()
+        {
+            DBOperator.RollbackTrans();
+        }
     }
 }

@@ -34,13 +34,14 @@ namespace com.PelraVo.Common
         }
 
         /// <summary>
-        /// Closes the loading window; does nothing when none is shown.
+        /// Closes the loading window; does nothing when none is shown. Under Mono, Close leaves a
+        /// window shown while a modal dialog runs open; Dispose removes it.
         /// </summary>
         public static void CloseForm()
         {
             if (loading != null)
             {
-                loading.Close();
+                loading.Dispose();
                 loading = null;
             }
         }

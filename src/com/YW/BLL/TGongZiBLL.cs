@@ -28,11 +28,11 @@ namespace com.YW.BLL
             {
                 DataTable dt = GetTGongziMonthSum(yearmonth, gtype, projectCode);
                 int count = dt.Rows.Count;
-                if (count > 0)
+                if (count > 0 && dt.Rows[0][0] != DBNull.Value)
                 {
                     for (int i = 0; i < count; i++)
                     {
-                        ret = ret + decimal.Parse(dt.Rows[i][1].ToString()) + decimal.Parse(dt.Rows[i][2].ToString()) + decimal.Parse(dt.Rows[i][3].ToString()) + decimal.Parse(dt.Rows[i][4].ToString());
+                        ret = ret + decimal.Parse(dt.Rows[i][0].ToString()) + decimal.Parse(dt.Rows[i][1].ToString()) + decimal.Parse(dt.Rows[i][2].ToString()) + decimal.Parse(dt.Rows[i][3].ToString());
                     }
                 }
 
@@ -59,11 +59,11 @@ namespace com.YW.BLL
             {
                 DataTable dt = GetTGongziMonthSum(yearmonth, gtype, projectCode, empid);
                 int count = dt.Rows.Count;
-                if (count > 0)
+                if (count > 0 && dt.Rows[0][0] != DBNull.Value)
                 {
                     for (int i = 0; i < count; i++)
                     {
-                        ret = ret + decimal.Parse(dt.Rows[i][1].ToString()) + decimal.Parse(dt.Rows[i][2].ToString()) + decimal.Parse(dt.Rows[i][3].ToString()) + decimal.Parse(dt.Rows[i][4].ToString());
+                        ret = ret + decimal.Parse(dt.Rows[i][0].ToString()) + decimal.Parse(dt.Rows[i][1].ToString()) + decimal.Parse(dt.Rows[i][2].ToString()) + decimal.Parse(dt.Rows[i][3].ToString());
                     }
                 }
 

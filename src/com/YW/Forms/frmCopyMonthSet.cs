@@ -74,6 +74,7 @@ namespace com.YW.Forms
             }
             catch (Exception ex)
             {
+                TDBManager.RollbackTransation();
                 TMsgBox.showError(ex.Message);
                 new TLog(TConst.LogFileName) { PageName = this.Text, Message = ex.Message }.ErrorLog();
             }

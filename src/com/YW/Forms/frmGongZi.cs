@@ -603,6 +603,7 @@ namespace com.YW.Forms
             }
             catch (Exception ex)
             {
+                TDBManager.RollbackTransation();
                 // 关闭Loading界面
                 TLoadingHelper.CloseForm();
                 // 显示错误信息
@@ -1479,6 +1480,7 @@ namespace com.YW.Forms
             }
             catch (Exception ex)
             {
+                TDBManager.RollbackTransation();
                 // 关闭Loading界面
                 TLoadingHelper.CloseForm();
                 // 显示错误信息

@@ -43,9 +43,9 @@ namespace com.YW.Forms
         /// </summary>
         public frmGongZiAdd()
         {
-            // Defaults keep the fields non-null, so Load and the save handlers can read _tu and
-            // _tp even if the setters are never called.
-            _Info = new TGongZi();
+            // Defaults keep _tu and _tp non-null, so Load and the save handlers can read them even
+            // if the setters are never called. _Info stays null until setInfo hands a slip to edit.
+            _Info = null;
             saveTID = "";
             _tu = new TUser();
             _tp = new TProject();
@@ -177,6 +177,7 @@ namespace com.YW.Forms
                 _frmSlect.SetGetStatus(true, true);
                 _frmSlect.TransfEvent += new frmMember.TransfDelegate(del);
                 _frmSlect.ShowDialog();
+                _frmSlect.Dispose();
             }
             catch (Exception ex)
             {

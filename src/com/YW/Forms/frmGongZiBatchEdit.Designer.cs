@@ -250,6 +250,7 @@ namespace com.YW.Forms
             }
             catch (Exception ex)
             {
+                TDBManager.RollbackTransation();
                 TLoadingHelper.CloseForm();
                 TMsgBox.showError(ex.Message);
                 new TLog(TConst.LogFileName) { PageName = this.Text, Message = ex.Message }.ErrorLog();

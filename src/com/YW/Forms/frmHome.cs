@@ -46,7 +46,7 @@ namespace com.YW.Forms {
         private void GetChart(string type, string time) {
         }
 
-        private void frmHome_Load(object sender, EventArgs e) {
+        private async void frmHome_Load(object sender, EventArgs e) {
             try {
                 this.Text = TConst.ProgramName + "-首页";
                 // The grid's display settings are applied before the background load binds any
@@ -58,8 +58,9 @@ namespace com.YW.Forms {
                 // The work runs on a pool thread so the database queries do not freeze the form
                 // while it opens. Each step hands its result back through Invoke, so labels and
                 // the grid are only touched on the UI thread. The steps run one after another, and
-                // each Invoke waits until the UI thread has applied the value.
-                Task.Run(() => {
+                // each Invoke waits until the UI thread has applied the value. Awaiting the task
+                // brings a failure back to the catch below, unless the form is gone by then.
+                await Task.Run(() => {
                     getThisMonthMoney();
                     getOneMonthMoney();
                     getTwoMonthMoney();
@@ -69,7 +70,7 @@ namespace com.YW.Forms {
                 });
 
             } catch (Exception ex) {
-                TMsgBox.showError(ex.Message);
+                if (!IsDisposed) TMsgBox.showError(ex.Message);
             }
         }
 
@@ -167,11 +168,13 @@ namespace com.YW.Forms {
 
         private void getTable() {
             try {
-                // nmYear is limited to 2000–2100 and holds whole numbers, so its decimal value
-                // always prints as four digits. For example 2024 gives "202401" to "202412", which
-                // keeps the month-key format the queries use.
-                string startmonth = nmYear.Value.ToString() + "01";
-                string endmonth = nmYear.Value.ToString() + "12";
+                // nmYear is read on the UI thread, since this runs inside Task.Run. It is limited
+                // to 2000–2100 and holds whole numbers, so its decimal value always prints as four
+                // digits. For example 2024 gives "202401" to "202412", which keeps the month-key
+                // format the queries use.
+                decimal year = (decimal)this.Invoke(new Func<decimal>(() => nmYear.Value));
+                string startmonth = year.ToString() + "01";
+                string endmonth = year.ToString() + "12";
                 // Every row must carry the month key in column 0 and the ten pay items in columns
                 // 1–10, in the order used below. The totals read these columns by position, not by
                 // name.
@@ -370,9 +373,9 @@ namespace com.YW.Forms {
         /// refreshes all five cards and the all-staff yearly table for the year currently set in
         /// nmYear.
         /// </summary>
-        private void panelThisMonth_Click(object sender, EventArgs e) {
+        private async void panelThisMonth_Click(object sender, EventArgs e) {
             try {
-                Task.Run(() => {
+                await Task.Run(() => {
                     getThisMonthMoney();
                     getOneMonthMoney();
                     getTwoMonthMoney();
@@ -381,7 +384,7 @@ namespace com.YW.Forms {
                     getTable();
                 });
             } catch (Exception ex) {
-                TMsgBox.showError(ex.Message);
+                if (!IsDisposed) TMsgBox.showError(ex.Message);
             }
         }
         /// <summary>
@@ -849,6 +852,7 @@ namespace com.YW.Forms {
                 // open.
                 frm.TransfEvent += new frmMember.TransfDelegate(SetSendData);
                 frm.ShowDialog();
+                frm.Dispose();
             } catch (Exception ex) {
                 TMsgBox.showError(ex.Message);
                 // The failure is shown to the user and also written to the log file, tagged with

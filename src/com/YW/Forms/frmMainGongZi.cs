@@ -74,7 +74,8 @@ namespace com.YW.Forms
                     //首页不能关闭
                     if (tabControlMain.TabPages[tabControlMain.SelectedIndex].Text != "欢迎使用")
                     {
-                        tabControlMain.TabPages.RemoveAt(tabControlMain.SelectedIndex);
+                        // Disposing the page removes it and releases the page's form with it.
+                        tabControlMain.TabPages[tabControlMain.SelectedIndex].Dispose();
 
                         // Selecting index - 1 moves to the left neighbour; when the first tab is
                         // removed this becomes -1.
@@ -371,9 +372,9 @@ namespace com.YW.Forms
             // band is the only way to resize it.
             if (m.Msg == WM_NCHITTEST)
             {
-                // LParam packs screen coordinates as low word X and high word Y, each masked to 16
-                // bits, so the split relies on both values being non-negative.
-                Point cursorLocation = new Point(m.LParam.ToInt32() & 0xFFFF, (m.LParam.ToInt32() >> 16) & 0xFFFF);
+                // LParam packs screen coordinates as low word X and high word Y, each a signed 16-bit
+                // value: a screen left of or above the primary one gives negative coordinates.
+                Point cursorLocation = new Point((short)(m.LParam.ToInt64() & 0xFFFF), (short)((m.LParam.ToInt64() >> 16) & 0xFFFF));
 
                 // The 5-pixel tests below are in client coordinates, so a screen point such as
                 // (405, 206) on a window at (400, 200) becomes (5, 6) and counts as the left edge.
@@ -931,10 +932,19 @@ namespace com.YW.Forms
                     string dst = TConst.ProgramName + TDate.NowDatetoSring() + ".db";
                     string dstfull = filepath + "\\" + dst;
                     // When the database file is missing no copy is made and the program still
-                    // exits; an exception from Copy is not caught here.
+                    // exits; when the copy fails the error is shown and the program stays open.
                     if (System.IO.File.Exists(src))
                     {
-                        System.IO.File.Copy(src, dstfull, true);
+                        try
+                        {
+                            System.IO.File.Copy(src, dstfull, true);
+                        }
+                        catch (Exception ex)
+                        {
+                            TMsgBox.showError("备份失败：" + ex.Message);
+                            e.Cancel = true;
+                            return;
+                        }
                     }
                 }
                 e.Cancel = false;
