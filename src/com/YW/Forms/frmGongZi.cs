@@ -898,8 +898,7 @@ namespace com.YW.Forms
             {
                 // Special SQL characters are stripped from the name before it becomes a stored
                 // filter. Paging, refresh and edits reuse this filter afterwards.
-                string s = TUtil.ReplaceSQLSpecialChar(txtName.Text.Trim());
-                s_name = s;
+                s_name = TUtil.ReplaceSQLSpecialChar(txtName.Text.Trim());
                 // Only year and month are kept, so the range covers whole months. For example,
                 // 2023-03-15 to 2023-05-02 searches "2023-03" to "2023-05".
                 s_dateStart = dtpdateStart.Value.ToString("yyyy-MM");
@@ -969,8 +968,7 @@ namespace com.YW.Forms
                     DataTable dt;
                     // Export reads the filters from the controls again and stores them, so it uses
                     // the current inputs even if Query was not pressed.
-                    string s = TUtil.ReplaceSQLSpecialChar(txtName.Text.Trim());
-                    s_name = s;
+                    s_name = TUtil.ReplaceSQLSpecialChar(txtName.Text.Trim());
                     s_dateStart = dtpdateStart.Value.ToString("yyyy-MM");
                     s_dateEnd = dtpdateEnd.Value.ToString("yyyy-MM");
 
@@ -1174,8 +1172,7 @@ namespace com.YW.Forms
             {
                 // Reports apply the same name or month filter as the export and store it back into
                 // the search fields.
-                string s = TUtil.ReplaceSQLSpecialChar(txtName.Text.Trim());
-                s_name = s;
+                s_name = TUtil.ReplaceSQLSpecialChar(txtName.Text.Trim());
                 s_dateStart = dtpdateStart.Value.ToString("yyyy-MM");
                 s_dateEnd = dtpdateEnd.Value.ToString("yyyy-MM");
                 DataTable dt;
@@ -1233,8 +1230,7 @@ namespace com.YW.Forms
         {
             try
             {
-                string s = TUtil.ReplaceSQLSpecialChar(txtName.Text.Trim());
-                s_name = s;
+                s_name = TUtil.ReplaceSQLSpecialChar(txtName.Text.Trim());
                 s_dateStart = dtpdateStart.Value.ToString("yyyy-MM");
                 s_dateEnd = dtpdateEnd.Value.ToString("yyyy-MM");
                 DataTable dt;
@@ -1286,8 +1282,7 @@ namespace com.YW.Forms
         {
             try
             {
-                string s = TUtil.ReplaceSQLSpecialChar(txtName.Text.Trim());
-                s_name = s;
+                s_name = TUtil.ReplaceSQLSpecialChar(txtName.Text.Trim());
                 s_dateStart = dtpdateStart.Value.ToString("yyyy-MM");
                 s_dateEnd = dtpdateEnd.Value.ToString("yyyy-MM");
                 DataTable dt;
