@@ -459,22 +459,22 @@ namespace com.YW.BLL
         /// <returns></returns>
         public static int SearchGongziCount(TSearchDataType iType, string name, string dateStart, string dateEnd, string projectCode)
         {
-            int pagecount = 0;
+            int count = 0;
             // Keep these cases in step with SearchGongzi, or the page count will not fit the rows
             // returned.
             switch (iType)
             {
                 case TSearchDataType.SearchName:
-                    pagecount = GetCountGongzi(name, dateStart, dateEnd, projectCode);
+                    count = GetCountGongzi(name, dateStart, dateEnd, projectCode);
                     break;
                 case TSearchDataType.SearchDateInterval:
-                    pagecount = getCountInterval(dateStart, dateEnd, projectCode);
+                    count = getCountInterval(dateStart, dateEnd, projectCode);
                     break;
                 default:
-                    pagecount = getCountAll(projectCode);
+                    count = getCountAll(projectCode);
                     break;
             }
-            return pagecount;
+            return count;
         }
 
         /// <summary>
@@ -557,9 +557,7 @@ namespace com.YW.BLL
             {
                 // A COUNT query always returns exactly one row, so Rows[0] exists even when no
                 // slip matches.
-                int count = int.Parse(TDBManager.GetDataTable(strSql.ToString()).Rows[0][0].ToString());
-
-                return count;
+                return int.Parse(TDBManager.GetDataTable(strSql.ToString()).Rows[0][0].ToString());
             }
             catch (Exception e)
             {
@@ -608,9 +606,7 @@ namespace com.YW.BLL
 
             try
             {
-                int count = int.Parse(TDBManager.GetDataTable(strSql.ToString()).Rows[0][0].ToString());
-
-                return count;
+                return int.Parse(TDBManager.GetDataTable(strSql.ToString()).Rows[0][0].ToString());
             }
             catch (Exception e)
             {
@@ -685,9 +681,7 @@ namespace com.YW.BLL
 
             try
             {
-                int count = int.Parse(TDBManager.GetDataTable(strSql.ToString()).Rows[0][0].ToString());
-
-                return count;
+                return int.Parse(TDBManager.GetDataTable(strSql.ToString()).Rows[0][0].ToString());
             }
             catch (Exception e)
             {

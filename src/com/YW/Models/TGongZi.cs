@@ -197,8 +197,7 @@ namespace com.YW.Models
 			   
 			try
 			{
-				int retn = TDBManager.ExeSQL(strSql.ToString());
-				return retn;
+				return TDBManager.ExeSQL(strSql.ToString());
 			}
 			catch(Exception ex)
 			{
@@ -270,8 +269,7 @@ namespace com.YW.Models
 			
 			try
 			{
-				int retn = TDBManager.ExeSQL(strSql.ToString());
-				return retn;
+				return TDBManager.ExeSQL(strSql.ToString());
 			}
 			catch (Exception ex)
 			{
@@ -310,8 +308,7 @@ namespace com.YW.Models
 			
 			try
 			{
-				int retn = TDBManager.ExeSQL(strSql.ToString());
-				return retn;
+				return TDBManager.ExeSQL(strSql.ToString());
 			}
 			catch(Exception ex)
 			{
@@ -357,8 +354,7 @@ namespace com.YW.Models
 			
 			try
 			{
-				int retn = TDBManager.ExeSQL(strSql.ToString());
-				return retn;
+				return TDBManager.ExeSQL(strSql.ToString());
 			}
 			catch(Exception ex)
 			{
@@ -378,8 +374,7 @@ namespace com.YW.Models
 			strSql.Append("where id='" + SqlText(this.id) + "'");
 			try
 			{
-				int retn = TDBManager.ExeSQL(strSql.ToString());
-				return retn;
+				return TDBManager.ExeSQL(strSql.ToString());
 			}
 			catch(Exception ex)
 			{
@@ -422,8 +417,7 @@ namespace com.YW.Models
 			strSql.Append("where gMonth='" + SqlText(Month) + "' and ProjectCode='" + SqlText(ProjectCode) + "'");
 			try
 			{
-				int retn = TDBManager.ExeSQL(strSql.ToString());
-				return retn;
+				return TDBManager.ExeSQL(strSql.ToString());
 			}
 			catch (Exception ex)
 			{
