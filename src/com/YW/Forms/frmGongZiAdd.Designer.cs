@@ -600,7 +600,7 @@ namespace com.YW.Forms
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGongZiAdd_FormClosing);
-            this.Load += new System.EventHandler(this.frmTianQiAdd_Load);
+            this.Load += new System.EventHandler(this.frmGongZiAdd_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudKQDays)).EndInit();

@@ -81,14 +81,14 @@ namespace com.YW.Forms
         /// <summary>
         /// 点关闭
         /// </summary>
-        private void btnClose_Click(object c, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
         }
         /// <summary>
         /// 加载
         /// </summary>
-        private void frmTianQiAdd_Load(object c, EventArgs e)
+        private void frmGongZiAdd_Load(object sender, EventArgs e)
         {
             try
             {
@@ -149,20 +149,20 @@ namespace com.YW.Forms
         /// <summary>
         /// 选人窗口,回传
         /// </summary>
-        private void del(string c)
+        private void SetSendData(string str)
         {
             // The picker returns the member ID and name joined by TConst.splitMark, with the ID
-            // first. A string with no separator leaves fewer than two parts, and test[1] then
+            // first. A string with no separator leaves fewer than two parts, and parts[1] then
             // throws.
-            List<string> test = TString.Split(c, TConst.splitMark);
+            List<string> parts = TString.Split(str, TConst.splitMark);
 
-            lblUserIDs.Text = test[0].ToString();
-            lblUserNames.Text = test[1].ToString();
+            lblUserIDs.Text = parts[0];
+            lblUserNames.Text = parts[1];
         }
         /// <summary>
         /// 添加人员
         /// </summary>
-        private void btnAddMember_Click(object c, EventArgs e)
+        private void btnAddMember_Click(object sender, EventArgs e)
         {
             try
             {
@@ -175,7 +175,7 @@ namespace com.YW.Forms
                 // Wires the selection callback before ShowDialog, because the picker raises
                 // TransfEvent while it is still modal.
                 _frmSlect.SetGetStatus(true, true);
-                _frmSlect.TransfEvent += new frmMember.TransfDelegate(del);
+                _frmSlect.TransfEvent += new frmMember.TransfDelegate(SetSendData);
                 _frmSlect.ShowDialog();
                 _frmSlect.Dispose();
             }
@@ -193,7 +193,7 @@ namespace com.YW.Forms
         /// <summary>
         /// 保存
         /// </summary>
-        private void btnInsertOne_Click(object c, EventArgs e)
+        private void btnInsertOne_Click(object sender, EventArgs e)
         {
             try
             {
@@ -294,7 +294,7 @@ namespace com.YW.Forms
         /// <summary>
         /// 计算
         /// </summary>
-        private void nudInput_ValueChanged(object c, EventArgs e)
+        private void nudInput_ValueChanged(object sender, EventArgs e)
         {
             try
             {
@@ -384,7 +384,7 @@ namespace com.YW.Forms
         /// <summary>
         /// 保存并关闭
         /// </summary>
-        private void btnSaveClose_Click(object c, EventArgs e)
+        private void btnSaveClose_Click(object sender, EventArgs e)
         {
             try
             {
@@ -464,7 +464,7 @@ namespace com.YW.Forms
         /// <summary>
         /// 获取上月
         /// </summary>
-        private void btnGetLast_Click(object c, EventArgs e)
+        private void btnGetLast_Click(object sender, EventArgs e)
         {
             try
             {
@@ -476,8 +476,7 @@ namespace com.YW.Forms
                 // Uses the month before the picker's month, not the current date. AddMonths rolls
                 // the year back, so January gives December of the previous year.
                 string lastmonth = dpkMonth.Value.AddMonths(-1).ToString("yyyyMM");
-                string tid = lblUserIDs.Text;
-                TGongZi _TGong = TbGongZi.LoadSingle(lastmonth, tid);
+                TGongZi _TGong = TbGongZi.LoadSingle(lastmonth, lblUserIDs.Text);
                 if (_TGong == null)
                 {
                     TMsgBox.showMsg("无得上月信息!");

@@ -835,8 +835,8 @@ namespace com.YW.Forms {
             List<string> vs = TString.Split(str, TConst.splitMark);
             // The code goes into the hidden txtCode, and only that code is used to filter the
             // per-person queries.
-            txtCode.Text = vs[0].ToString();
-            txtName.Text = vs[1].ToString();
+            txtCode.Text = vs[0];
+            txtName.Text = vs[1];
         }
 
         //选择人员
