@@ -226,7 +226,7 @@ namespace GongZi.Tests
             Click(f, "btnFresh_Click");
             Assert.Equal(3, Grid(f).Rows.Count);
             Click(f, "btnQuery_Click");
-            Ui.Call(f, "frmProjectInfo_KeyDown", Grid(f), new KeyEventArgs(Keys.F5));
+            Ui.Call(f, "dgddata_KeyDown", Grid(f), new KeyEventArgs(Keys.F5));
             Assert.Equal(3, Grid(f).Rows.Count);
         }
 
@@ -601,9 +601,9 @@ namespace GongZi.Tests
             Assert.Equal(new object[] { "总工资", "3000.00", "0.00", "500.00" }, Table(f, "dgList").Rows[0].ItemArray.Take(4));
             Ui.Answer(Pick("WM1"));
             Click(f, "btnSelectPerson_Click");
-            Click(f, "btnselect_Click_1");
+            Click(f, "btnPersonYear_Click");
             Assert.Equal("1300.00", Table(f, "dgList").Rows[9]["money"]);
-            Click(f, "btnselect_Click_2");
+            Click(f, "btnPersonMonth_Click");
             Assert.Equal("1000.00", Table(f, "dgList").Rows[0]["01月"]);
         }
     }

@@ -657,7 +657,7 @@ namespace com.YW.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void frmProjectInfo_KeyDown(object sender, KeyEventArgs e)
+        private void dgddata_KeyDown(object sender, KeyEventArgs e)
         {
             // F5 refreshes, but this handler is wired only to the grid's KeyDown, so the grid must
             // have focus.
@@ -841,7 +841,7 @@ namespace com.YW.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripTextBox1_DoubleClick(object sender, EventArgs e)
+        private void btnGoPage_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1627,7 +1627,7 @@ namespace com.YW.Forms
             this.dgddata.TabIndex = 0;
             this.dgddata.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgddata_DataBindingComplete);
             this.dgddata.RowStateChanged += new System.Windows.Forms.DataGridViewRowStateChangedEventHandler(this.dgddata_RowStateChanged);
-            this.dgddata.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmProjectInfo_KeyDown);
+            this.dgddata.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgddata_KeyDown);
             this.dgddata.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.dgddata_MouseDoubleClick);
             // 
             // toolStrip1
@@ -1749,7 +1749,7 @@ namespace com.YW.Forms
             this.btnGoPage.Name = "btnGoPage";
             this.btnGoPage.Size = new System.Drawing.Size(36, 22);
             this.btnGoPage.Text = "跳转";
-            this.btnGoPage.Click += new System.EventHandler(this.toolStripTextBox1_DoubleClick);
+            this.btnGoPage.Click += new System.EventHandler(this.btnGoPage_Click);
             // 
             // toolStripSeparator2
             // 

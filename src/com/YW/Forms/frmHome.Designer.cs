@@ -404,7 +404,7 @@ namespace com.YW.Forms {
             this.btnPersonYear.TabIndex = 58;
             this.btnPersonYear.Text = "人员年度汇总";
             this.btnPersonYear.UseVisualStyleBackColor = false;
-            this.btnPersonYear.Click += new System.EventHandler(this.btnselect_Click_1);
+            this.btnPersonYear.Click += new System.EventHandler(this.btnPersonYear_Click);
             // 
             // btnPersonMonth
             // 
@@ -418,7 +418,7 @@ namespace com.YW.Forms {
             this.btnPersonMonth.TabIndex = 60;
             this.btnPersonMonth.Text = "人员按月汇总";
             this.btnPersonMonth.UseVisualStyleBackColor = false;
-            this.btnPersonMonth.Click += new System.EventHandler(this.btnselect_Click_2);
+            this.btnPersonMonth.Click += new System.EventHandler(this.btnPersonMonth_Click);
             // 
             // txtCode
             // 

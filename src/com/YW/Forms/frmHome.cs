@@ -862,7 +862,7 @@ namespace com.YW.Forms {
         }
 
         //查询
-        private void btnselect_Click_1(object sender, EventArgs e) {
+        private void btnPersonYear_Click(object sender, EventArgs e) {
             try {
                 // txtName is read-only and only filled by the picker, so an empty name means no
                 // one has been picked yet. The check returns before the loading screen opens, so
@@ -930,7 +930,7 @@ namespace com.YW.Forms {
         }
 
         //查询指定人员工资
-        private void btnselect_Click_2(object sender, EventArgs e) {
+        private void btnPersonMonth_Click(object sender, EventArgs e) {
             try {
                 // This returns before any loading screen is shown if no employee has been picked
                 // yet.
