@@ -159,7 +159,7 @@ namespace GongZi.Tests
             Assert.IsType<frmBackup>(Opened(f, "pctBackup_Click"));
             Assert.IsType<frmAboutNew>(Opened(f, "pctAbout_Click"));
             Rectangle before = f.Bounds;
-            Ui.Call(f, "pctSmall_Click", null, EventArgs.Empty);
+            Ui.Call(f, "pnlMax_Click", null, EventArgs.Empty);
             Assert.Equal(Screen.PrimaryScreen.WorkingArea, f.Bounds);
             Ui.Call(f, "panelTitle_DoubleClick", null, EventArgs.Empty); // restores: Mono reads WindowState as Normal
             Assert.Equal(before, f.Bounds);

@@ -94,9 +94,9 @@ namespace com.YW.Forms
             this.panelMenu.Name = "panelMenu";
             this.panelMenu.Size = new System.Drawing.Size(90, 655);
             this.panelMenu.TabIndex = 1;
-            this.panelMenu.MouseDown += new System.Windows.Forms.MouseEventHandler(this.groupControl1_MouseDown);
-            this.panelMenu.MouseMove += new System.Windows.Forms.MouseEventHandler(this.groupControl1_MouseMove);
-            this.panelMenu.MouseUp += new System.Windows.Forms.MouseEventHandler(this.groupControl1_MouseUp);
+            this.panelMenu.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panelMenu_MouseDown);
+            this.panelMenu.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panelMenu_MouseMove);
+            this.panelMenu.MouseUp += new System.Windows.Forms.MouseEventHandler(this.panelMenu_MouseUp);
             // 
             // labelMenu
             // 
@@ -109,9 +109,9 @@ namespace com.YW.Forms
             this.labelMenu.Size = new System.Drawing.Size(76, 16);
             this.labelMenu.TabIndex = 0;
             this.labelMenu.Text = "功能菜单";
-            this.labelMenu.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel1_MouseDown);
-            this.labelMenu.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel1_MouseMove);
-            this.labelMenu.MouseUp += new System.Windows.Forms.MouseEventHandler(this.panel1_MouseUp);
+            this.labelMenu.MouseDown += new System.Windows.Forms.MouseEventHandler(this.labelMenu_MouseDown);
+            this.labelMenu.MouseMove += new System.Windows.Forms.MouseEventHandler(this.labelMenu_MouseMove);
+            this.labelMenu.MouseUp += new System.Windows.Forms.MouseEventHandler(this.labelMenu_MouseUp);
             // 
             // statusStrip1
             // 
@@ -147,9 +147,9 @@ namespace com.YW.Forms
             this.panelTitle.Size = new System.Drawing.Size(1059, 30);
             this.panelTitle.TabIndex = 3;
             this.panelTitle.DoubleClick += new System.EventHandler(this.panelTitle_DoubleClick);
-            this.panelTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.frmMainGongZi_MouseDown);
-            this.panelTitle.MouseMove += new System.Windows.Forms.MouseEventHandler(this.system_uc_loginMouserMove);
-            this.panelTitle.MouseUp += new System.Windows.Forms.MouseEventHandler(this.frmMainGongZi_MouseUp);
+            this.panelTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panelTitle_MouseDown);
+            this.panelTitle.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panelTitle_MouseMove);
+            this.panelTitle.MouseUp += new System.Windows.Forms.MouseEventHandler(this.panelTitle_MouseUp);
             // 
             // label_title
             // 
@@ -187,7 +187,7 @@ namespace com.YW.Forms
             this.pnlMax.Size = new System.Drawing.Size(24, 25);
             this.pnlMax.TabIndex = 1;
             this.toolTip1.SetToolTip(this.pnlMax, "最大化");
-            this.pnlMax.Click += new System.EventHandler(this.pctSmall_Click);
+            this.pnlMax.Click += new System.EventHandler(this.pnlMax_Click);
             this.pnlMax.MouseEnter += new System.EventHandler(this.pnlMax_MouserEnter);
             this.pnlMax.MouseLeave += new System.EventHandler(this.pnlMax_MouserLeave);
             // 
@@ -201,8 +201,8 @@ namespace com.YW.Forms
             this.pnlClose.TabIndex = 0;
             this.toolTip1.SetToolTip(this.pnlClose, "关闭");
             this.pnlClose.Click += new System.EventHandler(this.pictureBoxClose_Click);
-            this.pnlClose.MouseEnter += new System.EventHandler(this.pctSmall_MouserEnter);
-            this.pnlClose.MouseLeave += new System.EventHandler(this.pctSmall_MouserLeave);
+            this.pnlClose.MouseEnter += new System.EventHandler(this.pnlClose_MouserEnter);
+            this.pnlClose.MouseLeave += new System.EventHandler(this.pnlClose_MouserLeave);
             // 
             // imageList1
             // 

@@ -640,7 +640,7 @@ namespace com.YW.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void system_uc_loginMouserMove(object sender, MouseEventArgs e)
+        private void panelTitle_MouseMove(object sender, MouseEventArgs e)
         {
             // The offset is measured from the press point inside the control, so the window moves
             // by how far the cursor has travelled since the button went down.
@@ -656,14 +656,14 @@ namespace com.YW.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void frmMainGongZi_MouseUp(object sender, MouseEventArgs e)
+        private void panelTitle_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
                 mouseDown = false;
             }
         }
-        private void frmMainGongZi_MouseDown(object sender, MouseEventArgs e)
+        private void panelTitle_MouseDown(object sender, MouseEventArgs e)
         {
             // Only the left button starts a drag; the press point is kept in control coordinates
             // for the move handlers.
@@ -723,13 +723,13 @@ namespace com.YW.Forms
             pictureBoxClose.Image = Resources.TLq1YKHPUI();
         }
 
-        private void pctSmall_MouserEnter(object sender, EventArgs e)
+        private void pnlClose_MouserEnter(object sender, EventArgs e)
         {
             pnlClose.BackColor = Color.FromArgb(255, 73, 36);
             pictureBoxClose.Image = Resources.Avr0r8y0nZ();
         }
 
-        private void pctSmall_MouserLeave(object sender, EventArgs e)
+        private void pnlClose_MouserLeave(object sender, EventArgs e)
         {
             pnlClose.BackColor = System.Drawing.SystemColors.Control;
             pictureBoxClose.Image = Resources.TLq1YKHPUI();
@@ -880,7 +880,7 @@ namespace com.YW.Forms
             }
         }
 
-        private void pctSmall_Click(object sender, EventArgs e)
+        private void pnlMax_Click(object sender, EventArgs e)
         {
             if (!restoreBounds.IsEmpty)
             {
@@ -1287,7 +1287,7 @@ namespace com.YW.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void groupControl1_MouseUp(object sender, MouseEventArgs e)
+        private void panelMenu_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -1299,7 +1299,7 @@ namespace com.YW.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void groupControl1_MouseDown(object sender, MouseEventArgs e)
+        private void panelMenu_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -1313,7 +1313,7 @@ namespace com.YW.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void groupControl1_MouseMove(object sender, MouseEventArgs e)
+        private void panelMenu_MouseMove(object sender, MouseEventArgs e)
         {
             if (mouseDown)
             {
@@ -1327,7 +1327,7 @@ namespace com.YW.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void panel1_MouseUp(object sender, MouseEventArgs e)
+        private void labelMenu_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -1339,7 +1339,7 @@ namespace com.YW.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void panel1_MouseDown(object sender, MouseEventArgs e)
+        private void labelMenu_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -1352,7 +1352,7 @@ namespace com.YW.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void panel1_MouseMove(object sender, MouseEventArgs e)
+        private void labelMenu_MouseMove(object sender, MouseEventArgs e)
         {
             if (mouseDown)
             {
