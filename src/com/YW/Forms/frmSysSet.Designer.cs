@@ -173,7 +173,7 @@ namespace com.YW.Forms
             this.btnManageP.TabIndex = 4;
             this.btnManageP.Text = "";
             this.btnManageP.UseVisualStyleBackColor = false;
-            this.btnManageP.Click += new System.EventHandler(this.errstbManageP_Click);
+            this.btnManageP.Click += new System.EventHandler(this.btnManageP_Click);
             // 
             // numManage
             // 
@@ -608,7 +608,7 @@ namespace com.YW.Forms
             this.btnFColorSeP.TabIndex = 15;
             this.btnFColorSeP.Text = "";
             this.btnFColorSeP.UseVisualStyleBackColor = false;
-            this.btnFColorSeP.Click += new System.EventHandler(this.btnSelectedfP_Click_1);
+            this.btnFColorSeP.Click += new System.EventHandler(this.btnFColorSeP_Click);
             // 
             // txtfcolorse
             // 
@@ -998,7 +998,7 @@ namespace com.YW.Forms
             this.btnButtonForeColorP.TabIndex = 23;
             this.btnButtonForeColorP.Text = "";
             this.btnButtonForeColorP.UseVisualStyleBackColor = false;
-            this.btnButtonForeColorP.Click += new System.EventHandler(this.txtButtonForeColor_P_Click);
+            this.btnButtonForeColorP.Click += new System.EventHandler(this.btnButtonForeColorP_Click);
             // 
             // txtForecolor
             // 
@@ -1210,7 +1210,7 @@ namespace com.YW.Forms
             this.btnDateFormat.TabIndex = 49;
             this.btnDateFormat.Text = "";
             this.btnDateFormat.UseVisualStyleBackColor = false;
-            this.btnDateFormat.Click += new System.EventHandler(this.button1_Click_2);
+            this.btnDateFormat.Click += new System.EventHandler(this.btnDateFormat_Click);
             // 
             // btnOK
             // 
@@ -1441,7 +1441,7 @@ namespace com.YW.Forms
             this.grpNav.TabIndex = 3;
             this.grpNav.TabStop = false;
             this.grpNav.Text = "";
-            this.grpNav.Enter += new System.EventHandler(this.btnFillSQL_Click);
+            this.grpNav.Enter += new System.EventHandler(this.grpNav_Enter);
             // 
             // txtTipMsgColor
             // 

@@ -56,7 +56,7 @@ namespace com.YW.Forms
                 ddlProj.SelectedIndex =0;
                 // The designer range of both spin boxes is 1 to 260. A stored size outside that
                 // range, or one that cannot be read, makes the assignment throw, and both boxes
-                // then fall back to 15.
+                // then fall back to the defaults, TConst.ManagePageSize and TConst.GoodsPageSize.
                 try
                 {
                     this.numManage.Value = cf.ManagePageSize;
@@ -64,8 +64,8 @@ namespace com.YW.Forms
                 }
                 catch (Exception)
                 {
-                    this.numManage.Value = 15;
-                    this.numGoods.Value = 15;
+                    this.numManage.Value = TConst.ManagePageSize;
+                    this.numGoods.Value = TConst.GoodsPageSize;
                 }
                 txt02.Text = cf.GirdHoverColor;
                 // Colours are stored as the decimal text of Color.ToArgb(), a signed 32-bit value
@@ -186,7 +186,7 @@ namespace com.YW.Forms
             }
         }
 
-        private void errstbManageP_Click(object sender, EventArgs e)
+        private void btnManageP_Click(object sender, EventArgs e)
         {
             numManage.Value = 30;
         }
@@ -376,7 +376,7 @@ namespace com.YW.Forms
             }           
         }
 
-        private void btnSelectedfP_Click_1(object sender, EventArgs e)
+        private void btnFColorSeP_Click(object sender, EventArgs e)
         {
             Color cl = TDialog.showColorDialog(txtfcolorse.BackColor);
             txtfcolorse.BackColor = cl;
@@ -437,11 +437,11 @@ namespace com.YW.Forms
         {
         }
 
-        private void btnFillSQL_Click(object sender, EventArgs e)
+        private void grpNav_Enter(object sender, EventArgs e)
         {
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void btnDateFormat_Click(object sender, EventArgs e)
         {
             try
             {
@@ -490,7 +490,7 @@ namespace com.YW.Forms
 
         }
 
-        private void txtButtonForeColor_P_Click(object sender, EventArgs e)
+        private void btnButtonForeColorP_Click(object sender, EventArgs e)
         {
             Color cl = TDialog.showColorDialog(txtForecolor.BackColor);
             txtForecolor.BackColor = cl;
