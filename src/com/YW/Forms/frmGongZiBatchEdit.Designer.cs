@@ -27,7 +27,7 @@ namespace com.YW.Forms
         private System.Windows.Forms.RadioButton rbtnDate;
         private System.Windows.Forms.RadioButton rbtnSelectedData;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Button btnOK; //设计师变量
+        private System.Windows.Forms.Button btnCancel; //设计师变量
         private System.Windows.Forms.Button btnSave; //设计师变量
 
         public frmGongZiBatchEdit()
@@ -58,14 +58,14 @@ namespace com.YW.Forms
         }
 
         //窗体加载处理程序
-        void FrmCustom_SA_BGSJLoad(object sender, EventArgs e) //事件处理程序   
+        void FrmGongZiBatchEditLoad(object sender, EventArgs e) //事件处理程序   
         {
             try
             {
                 this.Text = TConst.ProgramName + Resources.modif_background;
 
                 this.AcceptButton = this.btnSave;
-                this.CancelButton = this.btnOK;
+                this.CancelButton = this.btnCancel;
                 cbType.SelectedIndex = 0;
 
                 dtpDate.Format = DateTimePickerFormat.Custom;
@@ -78,7 +78,7 @@ namespace com.YW.Forms
             }
         }
         //窗体关闭处理程序
-        void FrmCustom_SA_BGSJFormClosing(object sender, EventArgs e)
+        void FrmGongZiBatchEditFormClosing(object sender, EventArgs e)
         {
             try
             {
@@ -89,7 +89,7 @@ namespace com.YW.Forms
             }
         }
         //取消按钮被单击
-        void Button3Click(object sender, EventArgs e)
+        void BtnCancelClick(object sender, EventArgs e)
         {
         }
 
@@ -287,7 +287,7 @@ namespace com.YW.Forms
             this.lbValue = new System.Windows.Forms.Label();
             this.gbox2 = new System.Windows.Forms.GroupBox();
             this.btnSave = new System.Windows.Forms.Button();
-            this.btnOK = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.gbox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudCount)).BeginInit();
             this.gbox2.SuspendLayout();
@@ -412,7 +412,7 @@ namespace com.YW.Forms
             // gbox2
             // 
             this.gbox2.Controls.Add(this.btnSave);
-            this.gbox2.Controls.Add(this.btnOK);
+            this.gbox2.Controls.Add(this.btnCancel);
             this.gbox2.Location = new System.Drawing.Point(10, 172);
             this.gbox2.Name = "gbox2";
             this.gbox2.Size = new System.Drawing.Size(234, 46);
@@ -436,22 +436,22 @@ namespace com.YW.Forms
             this.btnSave.UseVisualStyleBackColor = false;
             this.btnSave.Click += new System.EventHandler(this.BtnSaveClick);
             // 
-            // btnOK
+            // btnCancel
             // 
-            this.btnOK.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(188)))), ((int)(((byte)(89)))));
-            this.btnOK.FlatAppearance.BorderSize = 0;
-            this.btnOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnOK.ForeColor = System.Drawing.Color.White;
-            this.btnOK.Image = global::com.YW.Properties.Resources.cancel;
-            this.btnOK.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnOK.Location = new System.Drawing.Point(160, 17);
-            this.btnOK.Name = "btnOK";
-            this.btnOK.Size = new System.Drawing.Size(70, 23);
-            this.btnOK.TabIndex = 0;
-            this.btnOK.Text = "取消";
-            this.btnOK.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.btnOK.UseVisualStyleBackColor = false;
-            this.btnOK.Click += new System.EventHandler(this.Button3Click);
+            this.btnCancel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(188)))), ((int)(((byte)(89)))));
+            this.btnCancel.FlatAppearance.BorderSize = 0;
+            this.btnCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnCancel.ForeColor = System.Drawing.Color.White;
+            this.btnCancel.Image = global::com.YW.Properties.Resources.cancel;
+            this.btnCancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnCancel.Location = new System.Drawing.Point(160, 17);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(70, 23);
+            this.btnCancel.TabIndex = 0;
+            this.btnCancel.Text = "取消";
+            this.btnCancel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnCancel.UseVisualStyleBackColor = false;
+            this.btnCancel.Click += new System.EventHandler(this.BtnCancelClick);
             // 
             // frmGongZiBatchEdit
             // 
@@ -467,7 +467,7 @@ namespace com.YW.Forms
             this.Name = "frmGongZiBatchEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "修改";
-            this.Load += new System.EventHandler(this.FrmCustom_SA_BGSJLoad);
+            this.Load += new System.EventHandler(this.FrmGongZiBatchEditLoad);
             this.gbox.ResumeLayout(false);
             this.gbox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudCount)).EndInit();
