@@ -14,163 +14,163 @@ namespace com.YW.Models
 	/// </summary>
 	public class TGongZi
 	{
-		private string id_1;	
-		private string gMonth_1;	
-		private string gMemberID_1;	
-		private decimal gZong_1;	
-		private decimal gJiangjin_1;	
-		private decimal gbutie_1;	
-		private decimal gotherbu_1;	
-		private decimal gshebao_1;	
-		private decimal ggongjijin_1;	
-		private decimal ggeshui_1;	
-		private decimal gjie_1;	
-		private decimal gotherkou_1;	
-		private decimal gzongshiji_1;	
-		private string gmemo_1;	
-		private decimal gb1_1;	
-		private decimal gb2_1;	
-		private string gb3_1;	
-		private string gb4_1;	
+		private string _id;	
+		private string _gMonth;	
+		private string _gMemberID;	
+		private decimal _gZong;	
+		private decimal _gJiangjin;	
+		private decimal _gbutie;	
+		private decimal _gotherbu;	
+		private decimal _gshebao;	
+		private decimal _ggongjijin;	
+		private decimal _ggeshui;	
+		private decimal _gjie;	
+		private decimal _gotherkou;	
+		private decimal _gzongshiji;	
+		private string _gmemo;	
+		private decimal _gb1;	
+		private decimal _gb2;	
+		private string _gb3;	
+		private string _gb4;	
 		
-		private string UpdateUser_1;	
-		private string UpdateDate_1;	
-		private string ProjectCode_1;	
-		private string CreateUser_1;	
-		private string CreateDate_1;	
-		private decimal gdays_1;	
-		private string MemberName_1;	
-		private string BumenName_1;
+		private string _UpdateUser;	
+		private string _UpdateDate;	
+		private string _ProjectCode;	
+		private string _CreateUser;	
+		private string _CreateDate;	
+		private decimal _gdays;	
+		private string _MemberName;	
+		private string _BumenName;
 		
 		public string id
 		{
-			get{ return id_1;}
-			set{ id_1 = value;}
+			get{ return _id;}
+			set{ _id = value;}
 		}
 		public string gMonth
 		{
-			get{ return gMonth_1;}
-			set{ gMonth_1 = value;}
+			get{ return _gMonth;}
+			set{ _gMonth = value;}
 		}
 		public string gMemberID
 		{
-			get{ return gMemberID_1;}
-			set{ gMemberID_1 = value;}
+			get{ return _gMemberID;}
+			set{ _gMemberID = value;}
 		}
 		public decimal gZong
 		{
-			get{ return gZong_1;}
-			set{ gZong_1 = value;}
+			get{ return _gZong;}
+			set{ _gZong = value;}
 		}
 		public decimal gJiangjin
 		{
-			get{ return gJiangjin_1;}
-			set{ gJiangjin_1 = value;}
+			get{ return _gJiangjin;}
+			set{ _gJiangjin = value;}
 		}
 		public decimal gbutie
 		{
-			get{ return gbutie_1;}
-			set{ gbutie_1 = value;}
+			get{ return _gbutie;}
+			set{ _gbutie = value;}
 		}
 		public decimal gotherbu
 		{
-			get{ return gotherbu_1;}
-			set{ gotherbu_1 = value;}
+			get{ return _gotherbu;}
+			set{ _gotherbu = value;}
 		}
 		public decimal gshebao
 		{
-			get{ return gshebao_1;}
-			set{ gshebao_1 = value;}
+			get{ return _gshebao;}
+			set{ _gshebao = value;}
 		}
 		public decimal ggongjijin
 		{
-			get{ return ggongjijin_1;}
-			set{ ggongjijin_1 = value;}
+			get{ return _ggongjijin;}
+			set{ _ggongjijin = value;}
 		}
 		public decimal ggeshui
 		{
-			get{ return ggeshui_1;}
-			set{ ggeshui_1 = value;}
+			get{ return _ggeshui;}
+			set{ _ggeshui = value;}
 		}
 		public decimal gjie
 		{
-			get{ return gjie_1;}
-			set{ gjie_1 = value;}
+			get{ return _gjie;}
+			set{ _gjie = value;}
 		}
 		public decimal gotherkou
 		{
-			get{ return gotherkou_1;}
-			set{ gotherkou_1 = value;}
+			get{ return _gotherkou;}
+			set{ _gotherkou = value;}
 		}
 		public decimal gzongshiji
 		{
-			get{ return gzongshiji_1;}
-			set{ gzongshiji_1 = value;}
+			get{ return _gzongshiji;}
+			set{ _gzongshiji = value;}
 		}
 		public string gmemo
 		{
-			get{ return gmemo_1;}
-			set{ gmemo_1 = value;}
+			get{ return _gmemo;}
+			set{ _gmemo = value;}
 		}
 		public decimal gb1
 		{
-			get{ return gb1_1;}
-			set{ gb1_1 = value;}
+			get{ return _gb1;}
+			set{ _gb1 = value;}
 		}
 		public decimal gb2
 		{
-			get{ return gb2_1;}
-			set{ gb2_1 = value;}
+			get{ return _gb2;}
+			set{ _gb2 = value;}
 		}
 		public string gb3
 		{
-			get{ return gb3_1;}
-			set{ gb3_1 = value;}
+			get{ return _gb3;}
+			set{ _gb3 = value;}
 		}
 		public string gb4
 		{
-			get{ return gb4_1;}
-			set{ gb4_1 = value;}
+			get{ return _gb4;}
+			set{ _gb4 = value;}
 		}
 		public string UpdateUser
 		{
-			get{ return UpdateUser_1;}
-			set{ UpdateUser_1 = value;}
+			get{ return _UpdateUser;}
+			set{ _UpdateUser = value;}
 		}
 		public string UpdateDate
 		{
-			get{ return UpdateDate_1;}
-			set{ UpdateDate_1 = value;}
+			get{ return _UpdateDate;}
+			set{ _UpdateDate = value;}
 		}
 		public string ProjectCode
 		{
-			get{ return ProjectCode_1;}
-			set{ ProjectCode_1 = value;}
+			get{ return _ProjectCode;}
+			set{ _ProjectCode = value;}
 		}
 		public string CreateUser
 		{
-			get{ return CreateUser_1;}
-			set{ CreateUser_1 = value;}
+			get{ return _CreateUser;}
+			set{ _CreateUser = value;}
 		}
 		public string CreateDate
 		{
-			get{ return CreateDate_1;}
-			set{ CreateDate_1 = value;}
+			get{ return _CreateDate;}
+			set{ _CreateDate = value;}
 		}
 		public decimal gdays
 		{
-			get{ return gdays_1;}
-			set{ gdays_1 = value;}
+			get{ return _gdays;}
+			set{ _gdays = value;}
 		}
 		public string MemberName
 		{
-			get{ return MemberName_1;}
-			set{ MemberName_1 = value;}
+			get{ return _MemberName;}
+			set{ _MemberName = value;}
 		}
 		public string BumenName
 		{
-			get{ return BumenName_1;}
-			set{ BumenName_1 = value;}
+			get{ return _BumenName;}
+			set{ _BumenName = value;}
 		}
 
 		private static string SqlText(string value)
