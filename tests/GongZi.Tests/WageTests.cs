@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -228,6 +230,59 @@ namespace GongZi.Tests
             Click(f, "btnQuery_Click");
             Ui.Call(f, "dgddata_KeyDown", Grid(f), new KeyEventArgs(Keys.F5));
             Assert.Equal(3, Grid(f).Rows.Count);
+        }
+
+        /// <summary>
+        /// Clicks and types through the X server, and waits until done.
+        /// </summary>
+        private static void Xdotool(string args, Func<bool> done)
+        {
+            using (Process x = Process.Start("xdotool", args))
+            {
+                WaitFor(() => x.HasExited && done());
+            }
+        }
+
+        [Fact]
+        public void AfterASearchTheListInTheMainWindowStillTakesKeys()
+        {
+            for (int i = 0; i < 4; i++)
+            {
+                Slip("W20", "WK" + i, "20330" + (i % 2 + 1), 1);
+            }
+            // keyboard focus under Mono needs a window manager
+            using (Process wm = Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
+            {
+                frmMainGongZi main = new frmMainGongZi();
+                main.SetUserInfo(User);
+                main.SetProjectInfo(new TProject { ProjectCode = "W20" });
+                main.Show();
+                int rows = 0, current = 0;
+                try
+                {
+                    WaitFor(() => Form.ActiveForm == main);
+                    Ui.Call(main, "imgWordDispV_wage_U_Click", null, EventArgs.Empty);
+                    Form f = (Form)Ui.Get<TabControl>(main, "tabControlMain").SelectedTab.Controls[0];
+                    Months(f, new DateTime(2033, 1, 1), new DateTime(2033, 1, 1));
+                    Click(f, "btnQuery_Click");
+                    Assert.Equal(2, Grid(f).Rows.Count);
+                    Point p = Grid(f).PointToScreen(Grid(f).GetCellDisplayRectangle(1, 0, false).Location + new Size(5, 5));
+                    Xdotool("mousemove " + p.X + " " + p.Y + " click 1 sleep 0.3 key F5", () => Grid(f).Rows.Count == 4);
+                    rows = Grid(f).Rows.Count;
+                    Xdotool("key Down", () => Grid(f).CurrentRow.Index == 1);
+                    current = Grid(f).CurrentRow.Index;
+                }
+                finally
+                {
+                    Ui.Answer(DialogResult.No);
+                    Ui.Call(main, "pictureBoxClose_Click", null, EventArgs.Empty);
+                    if (!wm.HasExited)
+                    {
+                        wm.Kill();
+                    }
+                }
+                Assert.Equal(new[] { 4, 1 }, new[] { rows, current });
+            }
         }
 
         [Fact]

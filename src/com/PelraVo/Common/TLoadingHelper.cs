@@ -35,12 +35,14 @@ namespace com.PelraVo.Common
 
         /// <summary>
         /// Closes the loading window; does nothing when none is shown. Under Mono, Close leaves a
-        /// window shown while a modal dialog runs open; Dispose removes it.
+        /// window shown while a modal dialog runs open, so Dispose removes it; Dispose alone would
+        /// leave the window below without keyboard input.
         /// </summary>
         public static void CloseForm()
         {
             if (loading != null)
             {
+                loading.Close();
                 loading.Dispose();
                 loading = null;
             }
