@@ -143,6 +143,42 @@ namespace GongZi.Tests
             f.Close();
         }
 
+        /// <summary>
+        /// Every name in the form's grid fits its column.
+        /// </summary>
+        private static void Whole(Form f)
+        {
+            DataGridView g = Ui.Get<DataGridView>(f, "dgddata");
+            foreach (DataGridViewRow r in g.Rows)
+            {
+                foreach (DataGridViewCell c in r.Cells)
+                {
+                    Assert.True(c.OwningColumn.Width >= TextRenderer.MeasureText(c.FormattedValue.ToString(), c.InheritedStyle.Font).Width, c.FormattedValue.ToString());
+                }
+            }
+            f.Close();
+        }
+
+        [Fact]
+        public void UserDepartmentAndProjectGridsShowWholeNamesAfterAnAddOrARename()
+        {
+            frmUser u = Open<frmUser>();
+            Set(u, "txtName", "u43_with_a_long_name");
+            Set(u, "txtPsw", "pw");
+            Ui.Call(u, "btnAdd_Click", null, EventArgs.Empty);
+            TDBManager.ExeSQL("delete from T_User where username like 'u4%'");
+            Whole(u);
+            frmBumen b = Open<frmBumen>();
+            Set(b, "txtName", "a_department_with_a_long_name");
+            Ui.Call(b, "btnAdd_Click", null, EventArgs.Empty);
+            Whole(b);
+            frmProject p = Open<frmProject>();
+            Set(p, "txtCode", "001");
+            Set(p, "txtName", "an_account_set_with_a_long_name");
+            Ui.Call(p, "btnModify_Click", null, EventArgs.Empty);
+            Whole(p);
+        }
+
         [Fact]
         public void PasswordChangesOnlyWithTheRightOldOneAndRepeat()
         {

@@ -45,6 +45,7 @@ namespace com.YW.Forms
         private void LoadData()
         {
             dgddata.DataSource = TDBManager.GetDataTable("select bumenId as 单位编号, bumenName as 单位名称 from T_Bumen order by bumenId");
+            TFormUtil.AutoSizeColumn(dgddata);
         }
 
         /// <summary>

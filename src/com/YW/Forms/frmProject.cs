@@ -45,6 +45,7 @@ namespace com.YW.Forms
         private void LoadData()
         {
             dgddata.DataSource = TDBManager.GetDataTable("select ProjectCode as 账套编码, ProjectName as 账套名称 from T_Project order by ProjectCode");
+            TFormUtil.AutoSizeColumn(dgddata);
         }
 
         /// <summary>

@@ -45,6 +45,7 @@ namespace com.YW.Forms
         private void LoadData()
         {
             dgddata.DataSource = TDBManager.GetDataTable("select username as 用户名 from T_User order by username");
+            TFormUtil.AutoSizeColumn(dgddata);
         }
 
         /// <summary>
